@@ -1,5 +1,5 @@
 using System;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
@@ -33,7 +33,6 @@ namespace AgileTool
             BackgroundImageLayout = ImageLayout.Stretch;
             FlatStyle = FlatStyle.Flat;
             FlatAppearance.BorderSize = 0;
-            FlatAppearance.BorderColor = Color.Transparent;
             TextAlign = ContentAlignment.BottomCenter;
         }
 

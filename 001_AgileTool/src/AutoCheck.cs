@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Globalization;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 
 namespace AgileTool
 {
@@ -191,7 +191,12 @@ namespace AgileTool
                     Ping p = new Ping();
                     string ip = gBtnLst[i].ipAddr;
                     // An empty or unresolvable address throws here. The catch then marks that tile
-                    // red, the same as a failed reply.
+                    // red, the same as a failed reply. Mono's Ping pings the local host for an
+                    // empty address, where .NET throws, so that is thrown here.
+                    if (ip.Length == 0)
+                    {
+                        throw new ArgumentNullException("hostNameOrAddress");
+                    }
                     PingReply pr = p.Send(ip);
                     if (pr.Status == IPStatus.Success)
                     {

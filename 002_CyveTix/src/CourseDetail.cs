@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Collections.Generic;
 
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 
 namespace CyveTix
 {

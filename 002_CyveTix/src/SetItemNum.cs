@@ -1,6 +1,6 @@
 namespace CyveTix
 {
-    using Microsoft.Data.Odbc;
+    using System.Data.Odbc;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,4 +1,4 @@
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

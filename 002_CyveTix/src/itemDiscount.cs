@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System.Drawing;
 
 namespace CyveTix

@@ -1,4 +1,4 @@
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System;
 using System.ComponentModel;
 using System.Data;

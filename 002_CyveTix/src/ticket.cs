@@ -1,6 +1,6 @@
 using log4net;
 using log4net.Config;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

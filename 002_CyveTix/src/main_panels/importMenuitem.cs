@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System.Data.OleDb;
 using System.IO;
 using System.Linq;

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs test bodies on one long-lived UI thread, as Mono's Windows Forms keeps its windows and
+    /// messages per thread, and drives forms the way a user would.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Queue<Action> work = new Queue<Action>();
+        static Thread thread;
+
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            var done = new ManualResetEvent(false);
+            lock (work)
+            {
+                if (thread == null)
+                {
+                    thread = new Thread(Loop) { IsBackground = true };
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
+                }
+                work.Enqueue(() =>
+                {
+                    try { body(); }
+                    catch (Exception ex) { failure = ex; }
+                    finally
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                        done.Set();
+                    }
+                });
+                Monitor.Pulse(work);
+            }
+            done.WaitOne();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        static void Loop()
+        {
+            while (true)
+            {
+                Action next;
+                lock (work)
+                {
+                    while (work.Count == 0) Monitor.Wait(work);
+                    next = work.Dequeue();
+                }
+                next();
+            }
+        }
+
+        /// <summary>Pumps messages until the condition holds; fails after the timeout.</summary>
+        public static void WaitFor(Func<bool> condition, int seconds = 30)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out waiting");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers each message box that opens with OK, and
+        /// returns the texts the boxes showed.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        texts.Add(field != null ? (string)field.GetValue(f) : f.Text);
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+    }
+
+    /// <summary>The test database, through the program's own DSN.</summary>
+    public static class Db
+    {
+        public static void Exec(string sql, params object[] values)
+        {
+            using (var conn = new OdbcConnection("DSN=agile_pos"))
+            {
+                conn.Open();
+                var cmd = new OdbcCommand(sql, conn);
+                foreach (object v in values) cmd.Parameters.AddWithValue("p" + cmd.Parameters.Count, v);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static object Value(string sql)
+        {
+            using (var conn = new OdbcConnection("DSN=agile_pos"))
+            {
+                conn.Open();
+                return new OdbcCommand(sql, conn).ExecuteScalar();
+            }
+        }
+    }
+}
