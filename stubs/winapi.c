@@ -1,7 +1,7 @@
 /* Stand-in for the two Windows system libraries the programs call through DllImport:
  * kernel32's GetPrivateProfileString (reads an .ini file) and winspool.drv, the print spooler
- * (OpenPrinter, GetPrinter, SetPrinter, ClosePrinter). Mono maps both names to this library
- * through the dllmap entries in each program's .exe.config.
+ * (OpenPrinter, GetPrinter, SetPrinter, ClosePrinter, EnumPrinters). Mono maps both names to this
+ * library through the dllmap entries in each program's .exe.config.
  * The spooler keeps its printers in a plain text file, "spooler.txt" in the working directory,
  * one printer a line: name<TAB>port<TAB>status<TAB>attributes<TAB>jobs.
  * Attribute 0x400 (PRINTER_ATTRIBUTE_WORK_OFFLINE) marks an offline printer. */
@@ -30,6 +30,12 @@ typedef struct {
     uint32_t Attributes, Priority, DefaultPriority, StartTime, UntilTime, Status, cJobs,
         AveragePPM;
 } PRINTER_INFO_2;
+
+/* Same layout as Windows' PRINTER_INFO_4. */
+typedef struct {
+    char *pPrinterName, *pServerName;
+    uint32_t Attributes;
+} PRINTER_INFO_4;
 
 static char *trim(char *s)
 {
@@ -182,5 +188,36 @@ int SetPrinterA(void *handle, uint32_t level, uint8_t *buf, uint32_t command)
         p[i].status = ((PRINTER_INFO_2 *)buf)->Status;
     } else return 0;
     save(p, n);
+    return 1;
+}
+
+/* Level 4 only, every printer of the file whatever the flags and name: the PRINTER_INFO_4 array
+ * first in buf, then the names it points to. First call with a too small buffer (or none): 0,
+ * with *needed set and *returned 0; second call with a buffer of *needed bytes fills it. */
+int EnumPrintersA(uint32_t flags, const char *name, uint32_t level, uint8_t *buf, uint32_t cb,
+                  uint32_t *needed, uint32_t *returned)
+{
+    printer p[MAX_PRINTERS];
+    int n = load(p), i;
+    size_t total = n * sizeof(PRINTER_INFO_4);
+    char *s;
+    (void)flags;
+    (void)name;
+    *returned = 0;
+    if (level != 4) return 0;
+    for (i = 0; i < n; i++) total += strlen(p[i].name) + 1;
+    *needed = (uint32_t)total;
+    if (total > 0 && (!buf || cb < total)) return 0;
+    s = (char *)(buf + n * sizeof(PRINTER_INFO_4));
+    for (i = 0; i < n; i++) {
+        PRINTER_INFO_4 *info = (PRINTER_INFO_4 *)buf + i;
+        size_t len = strlen(p[i].name) + 1;
+        memcpy(s, p[i].name, len);
+        info->pPrinterName = s;
+        info->pServerName = NULL;
+        info->Attributes = p[i].attributes;
+        s += len;
+    }
+    *returned = (uint32_t)n;
     return 1;
 }

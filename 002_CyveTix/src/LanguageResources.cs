@@ -12,6 +12,11 @@ namespace CyveTix {
         /// which means the current UI culture is used.
         /// </summary>
         private static global::System.Globalization.CultureInfo resourceCulture;
+
+        /// <summary>
+        /// The loaded translation table, key to text; LoadTranslations fills it.
+        /// </summary>
+        internal static global::System.Collections.Generic.Dictionary<string, string> translations = new global::System.Collections.Generic.Dictionary<string, string>();
 		
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal LanguageResources() {

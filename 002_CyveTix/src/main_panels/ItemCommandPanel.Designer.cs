@@ -49,6 +49,8 @@ namespace CyveTix.main_panels
             this.Controls.Add(xfxz);
             CommandStrip2 ktxf = new CommandStrip2(CyveTix.Properties.Resources.controlitem, LanguageResources.main_btn_defaultItem, new System.EventHandler(this.ll_ktxf_Click), new Point(555, 180));
             this.Controls.Add(ktxf);
+            CommandStrip2 tc = new CommandStrip2(CyveTix.Properties.Resources.controlitem, LanguageResources.main_btn_course, new System.EventHandler(this.ll_tc_LinkClicked), new Point(555, 240));
+            this.Controls.Add(tc);
             this.Controls.Add(new ClassPanel(null, LanguageResources.lb_c_11, null, LanguageResources.lb_c_12, null, LanguageResources.lb_c_13));
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -56,7 +58,7 @@ namespace CyveTix.main_panels
 
         private void ll_xfxz_Click(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.consumeLimite itemConsumeLimit = new CyveTix.main_panels.consumeLimite();
+            CyveTix.consumeLimite itemConsumeLimit = new CyveTix.consumeLimite();
             common.setFont(itemConsumeLimit);
             string chmPath = LanguageResources.help_dlg_xfxz;
             common.setHelp(itemConsumeLimit, chmPath);
@@ -80,7 +82,7 @@ namespace CyveTix.main_panels
         }
         private void ll_ztgl_Click(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.tables itemConsumeLimit = new CyveTix.main_panels.tables();
+            CyveTix.tables itemConsumeLimit = new CyveTix.tables();
             common.setFont(itemConsumeLimit);
             string chmPath = LanguageResources.help_dlg_ztgl;
             common.setHelp(itemConsumeLimit, chmPath);
@@ -173,7 +175,7 @@ namespace CyveTix.main_panels
 
         private void ll_xfxz_LinkClicked(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.consumeLimite itemConsumeLimit = new CyveTix.main_panels.consumeLimite();
+            CyveTix.consumeLimite itemConsumeLimit = new CyveTix.consumeLimite();
             common.setFont(itemConsumeLimit);
             string chmPath = LanguageResources.help_dlg_xfxz;
             common.setHelp(itemConsumeLimit, chmPath);

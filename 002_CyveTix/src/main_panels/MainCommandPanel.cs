@@ -48,6 +48,8 @@ namespace CyveTix.main_panels
                 CommandStrip ll_hdrz = new CommandStrip(Properties.Resources.controlitem, LanguageResources.str_activity_log, ll_hdrz_LinkClicked, new Point(285, 240));
                 this.Controls.Add(ll_hdrz);
             }
+            CommandStrip ll_gkdj = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_vipclass, ll_gkdj_LinkClicked, new Point(285, 300));
+            this.Controls.Add(ll_gkdj);
 
             CommandStrip ll_pos = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_pos, ll_pos_LinkClicked, new Point(555, 60));
             this.Controls.Add(ll_pos);
@@ -59,6 +61,8 @@ namespace CyveTix.main_panels
             this.Controls.Add(ll_fp);
             CommandStrip ll_barcode = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_barcode_format, ll_barcode_Click, new Point(555, 300));
             this.Controls.Add(ll_barcode);
+            CommandStrip ll_bbsz = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_webbbsz, ll_bbsz_LinkClicked, new Point(555, 360));
+            this.Controls.Add(ll_bbsz);
 
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -137,7 +137,7 @@ namespace CyveTix.main_panels
                 MessageBox.Show(LanguageResources.p1_jjsj, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            CyveTix.main_panels.VipManage vipManage = new CyveTix.main_panels.VipManage();
+            CyveTix.VipManage vipManage = new CyveTix.VipManage();
             common.setChmHelp(vipManage);
             vipManage.ShowDialog();
         }
@@ -157,7 +157,7 @@ namespace CyveTix.main_panels
 
         private void ll_sms_LinkClicked(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.SmsTemplate form = new CyveTix.main_panels.SmsTemplate();
+            CyveTix.SmsTemplate form = new CyveTix.SmsTemplate();
             common.setFont(form);
             string chmPath = "";
             common.setHelp(form, chmPath);

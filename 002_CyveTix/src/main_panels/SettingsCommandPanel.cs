@@ -38,6 +38,12 @@ namespace CyveTix.main_panels
             this.Controls.Add(ll_wmps);
             CommandStrip2 ll_wxsettings = new CommandStrip2(Properties.Resources.controlitem, LanguageResources.ol_title, ll_wxsettings_Click, new Point(20, 240));
             this.Controls.Add(ll_wxsettings);
+            CommandStrip2 ll_wmsettings = new CommandStrip2(Properties.Resources.controlitem, LanguageResources.main_btn_wm_settings, ll_wmsettings_Click, new Point(20, 300));
+            this.Controls.Add(ll_wmsettings);
+            CommandStrip2 ll_qrcode = new CommandStrip2(Properties.Resources.controlitem, LanguageResources.oog_qrcode, ll_qrcode_Click, new Point(20, 360));
+            this.Controls.Add(ll_qrcode);
+            CommandStrip2 ll_wmpayment = new CommandStrip2(Properties.Resources.controlitem, LanguageResources.oog_payment, ll_wmpayment_Click, new Point(20, 420));
+            this.Controls.Add(ll_wmpayment);
 
             int start_y = 0;
 
@@ -62,6 +68,9 @@ namespace CyveTix.main_panels
             start_y += 60;
             CommandStrip ll_bbzi = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_familyreport, ll_bbzi_LinkClicked, new Point(285, start_y));
             this.Controls.Add(ll_bbzi);
+            start_y += 60;
+            CommandStrip ll_yydd = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_place, ll_yydd_Click, new Point(285, start_y));
+            this.Controls.Add(ll_yydd);
 
             CommandStrip ll_yysj = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_period, ll_yysj_Click, new Point(555, 60));
             this.Controls.Add(ll_yysj);
