@@ -74,29 +74,48 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer answers each message box that opens with OK, and
-        /// returns the texts the boxes showed.
+        /// Runs the action, which may block in a modal dialog, while a timer hands each form that
+        /// shows to the handler once.
         /// </summary>
-        public static List<string> AnswerMessageBoxes(Action action)
+        public static void WithForms(Action action, Action<Form> handler)
         {
-            var texts = new List<string>();
+            var seen = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                        texts.Add(field != null ? (string)field.GetValue(f) : f.Text);
-                        f.DialogResult = DialogResult.OK;
-                        f.Close();
-                    }
+                    // Posted, not called, so that the timer goes on ticking in a dialog the handler opens.
+                    if (f.Visible && seen.Add(f)) f.BeginInvoke(handler, f);
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>Closes a message box, returning the text it showed, or null for another form.</summary>
+        public static string AnswerMessageBox(Form f)
+        {
+            if (f.GetType().Name != "MessageBoxForm") return null;
+            var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            f.DialogResult = DialogResult.OK;
+            f.Close();
+            return (string)field.GetValue(f);
+        }
+
+        /// <summary>
+        /// Runs the action while each message box that opens is answered with OK, and returns the
+        /// texts the boxes showed.
+        /// </summary>
+        public static List<string> AnswerMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            WithForms(action, f =>
+            {
+                string text = AnswerMessageBox(f);
+                if (text != null) texts.Add(text);
+            });
             return texts;
         }
 
