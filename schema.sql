@@ -29,6 +29,11 @@ CREATE TABLE IF NOT EXISTS employee (
     employee_class INT
 );
 
+CREATE TABLE IF NOT EXISTS item_unit (
+    unit_id INT NOT NULL PRIMARY KEY,
+    unit_name VARCHAR(100)
+);
+
 INSERT IGNORE INTO employee_class (employee_class_id, employee_class_name, open_employee_info, open_employee_class, open_menu_item) VALUES
     (1, 'Manager', 1, 1, 1);
 INSERT IGNORE INTO employee (employee_id, employee_name, password, employee_class) VALUES

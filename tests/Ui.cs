@@ -94,12 +94,12 @@ namespace Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
-        /// <summary>Closes a message box, returning the text it showed, or null for another form.</summary>
-        public static string AnswerMessageBox(Form f)
+        /// <summary>Answers a message box, returning the text it showed, or null for another form.</summary>
+        public static string AnswerMessageBox(Form f, DialogResult answer = DialogResult.OK)
         {
             if (f.GetType().Name != "MessageBoxForm") return null;
             var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            f.DialogResult = DialogResult.OK;
+            f.DialogResult = answer;
             f.Close();
             return (string)field.GetValue(f);
         }
@@ -139,13 +139,22 @@ namespace Tests
             }
         }
 
-        public static object Value(string sql)
+        /// <summary>Each row as its values joined with ':'.</summary>
+        public static List<string> Rows(string sql)
         {
+            var rows = new List<string>();
             using (var conn = new OdbcConnection("DSN=agile_pos"))
             {
                 conn.Open();
-                return new OdbcCommand(sql, conn).ExecuteScalar();
+                using (var reader = new OdbcCommand(sql, conn).ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        rows.Add(string.Join(":", Enumerable.Range(0, reader.FieldCount).Select(i => reader[i].ToString())));
+                    }
+                }
             }
+            return rows;
         }
     }
 }

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The Items tab's screens, each opened from its strip as a user opens it.</summary>
+    public class ItemsTabTests
+    {
+        /// <summary>
+        /// Signs in as 999, clicks the strip of the Items tab and hands the dialog it opens to
+        /// the job; message boxes are answered and their texts returned.
+        /// </summary>
+        static List<string> OpenFromItemsTab<T>(string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
+        {
+            var shown = new List<string>();
+            bool opened = false;
+            Exception failure = null;
+            Ui.Run(() =>
+            {
+                CyveTix.login.user_id = "999";
+                var main = new CyveTix.MainForm();
+                main.Show();
+                main.tabControl.SelectedIndex = 1;
+                Button button = main.tabControl.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == strip);
+                Ui.WithForms(() => button.PerformClick(), f =>
+                {
+                    string text = Ui.AnswerMessageBox(f, answer);
+                    if (text != null)
+                    {
+                        shown.Add(text);
+                    }
+                    else if (f is T)
+                    {
+                        opened = true;
+                        try { job((T)f); }
+                        catch (Exception ex) { failure = ex; }
+                        finally { f.Close(); }
+                    }
+                });
+            });
+            Assert.True(opened);
+            if (failure != null) throw new Exception(failure.Message, failure);
+            return shown;
+        }
+
+        static void Menu(Form form, string tree, string item)
+        {
+            Ui.Find<TreeView>(form, tree).ContextMenuStrip.Items[item].PerformClick();
+        }
+
+        /// <summary>Edits a node's label as a user types it in place.</summary>
+        static void EditLabel(TreeNode node, string text)
+        {
+            node.BeginEdit();
+            node.TreeView.Controls.OfType<TextBox>().Single().Text = text;
+            node.EndEdit(false);
+        }
+
+        static string Units()
+        {
+            return string.Join(",", Db.Rows("select unit_id, unit_name from item_unit order by unit_id"));
+        }
+
+        [Fact]
+        public void UnitsAreAddedSavedAndDeleted()
+        {
+            Db.Exec("delete from item_unit");
+            Db.Exec("insert into item_unit values (1, 'Piece'), (3, 'Cup')");
+            var shown = OpenFromItemsTab<CyveTix.ItemUnit>("Item Unit Setting", form =>
+            {
+                TreeView tree = Ui.Find<TreeView>(form, "treeView1");
+                Assert.Equal(new[] { "1-Piece", "3-Cup" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+                Menu(form, "treeView1", "miNewNode");
+                Assert.Equal("2-Unit", tree.SelectedNode.Text);
+                Ui.Find<TextBox>(form, "textBox_name").Text = "Box";
+                Ui.Find<Button>(form, "button_save").PerformClick();
+                Assert.Equal("1:Piece,2:Box,3:Cup", Units());
+
+                Ui.Find<TextBox>(form, "textBox_name").Text = " ";
+                Ui.Find<Button>(form, "button_save").PerformClick();
+                Assert.Equal("1:Piece,2:Box,3:Cup", Units());
+
+                Ui.Find<TextBox>(form, "textBox_name").Text = "Box";
+                EditLabel(tree.Nodes[1], "4-Mug");
+                Assert.Equal("1:Piece,2:Box,4:Mug", Units());
+                EditLabel(tree.Nodes[1], "2-Mug");
+                tree.Nodes[1].TreeView.Controls.OfType<TextBox>().Single().Text = "4-Mug";
+                tree.Nodes[1].EndEdit(false);
+                Assert.Equal("1:Piece,2:Box,4:Mug", Units());
+
+                tree.SelectedNode = tree.Nodes[0];
+                Menu(form, "treeView1", "miDeleteNode");
+                Assert.Equal("2:Box,4:Mug", Units());
+            });
+            // Mono's tree ends an edit again when the message box takes the focus, so a refusal may show twice.
+            Assert.Equal(new[] { "The name cannot be empty.", "The ID already exists. The edit was cancelled.", "Are you sure you want to delete it?" }, shown.Distinct());
+        }
+    }
+}
