@@ -13,7 +13,7 @@ namespace Tests
         /// Signs in as 999, clicks the strip of the Items tab and hands the dialog it opens to
         /// the job; message boxes are answered and their texts returned.
         /// </summary>
-        static List<string> OpenFromItemsTab<T>(string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
+        internal static List<string> OpenFromItemsTab<T>(string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
         {
             var shown = new List<string>();
             bool opened = false;
@@ -46,13 +46,13 @@ namespace Tests
             return shown;
         }
 
-        static void Menu(Form form, string tree, string item)
+        internal static void Menu(Form form, string tree, string item)
         {
             Ui.Find<TreeView>(form, tree).ContextMenuStrip.Items[item].PerformClick();
         }
 
         /// <summary>Edits a node's label as a user types it in place.</summary>
-        static void EditLabel(TreeNode node, string text)
+        internal static void EditLabel(TreeNode node, string text)
         {
             node.BeginEdit();
             node.TreeView.Controls.OfType<TextBox>().Single().Text = text;
