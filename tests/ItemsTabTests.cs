@@ -9,41 +9,9 @@ namespace Tests
     /// <summary>The Items tab's screens, each opened from its strip as a user opens it.</summary>
     public class ItemsTabTests
     {
-        /// <summary>
-        /// Signs in as 999, clicks the strip of the Items tab and hands the dialog it opens to
-        /// the job; message boxes are answered and their texts returned.
-        /// </summary>
         internal static List<string> OpenFromItemsTab<T>(string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
         {
-            var shown = new List<string>();
-            bool opened = false;
-            Exception failure = null;
-            Ui.Run(() =>
-            {
-                CyveTix.login.user_id = "999";
-                var main = new CyveTix.MainForm();
-                main.Show();
-                main.tabControl.SelectedIndex = 1;
-                Button button = main.tabControl.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == strip);
-                Ui.WithForms(() => button.PerformClick(), f =>
-                {
-                    string text = Ui.AnswerMessageBox(f, answer);
-                    if (text != null)
-                    {
-                        shown.Add(text);
-                    }
-                    else if (f is T)
-                    {
-                        opened = true;
-                        try { job((T)f); }
-                        catch (Exception ex) { failure = ex; }
-                        finally { f.Close(); }
-                    }
-                });
-            });
-            Assert.True(opened);
-            if (failure != null) throw new Exception(failure.Message, failure);
-            return shown;
+            return Ui.OpenFromTab(1, strip, job, answer);
         }
 
         internal static void Menu(Form form, string tree, string item)

@@ -119,6 +119,43 @@ namespace Tests
             return texts;
         }
 
+        /// <summary>
+        /// Signs in as 999, clicks the strip of the main window's tab and hands the dialog it opens to
+        /// the job; message boxes are answered and their texts returned.
+        /// </summary>
+        public static List<string> OpenFromTab<T>(int tab, string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
+        {
+            var shown = new List<string>();
+            bool opened = false;
+            Exception failure = null;
+            Ui.Run(() =>
+            {
+                CyveTix.login.user_id = "999";
+                var main = new CyveTix.MainForm();
+                main.Show();
+                main.tabControl.SelectedIndex = tab;
+                Button button = main.tabControl.SelectedTab.Controls[0].Controls.OfType<Button>().Single(b => b.Text == strip);
+                WithForms(() => button.PerformClick(), f =>
+                {
+                    string text = AnswerMessageBox(f, answer);
+                    if (text != null)
+                    {
+                        shown.Add(text);
+                    }
+                    else if (f is T)
+                    {
+                        opened = true;
+                        try { job((T)f); }
+                        catch (Exception ex) { failure = ex; }
+                        finally { f.Close(); }
+                    }
+                });
+            });
+            Assert.True(opened);
+            if (failure != null) throw new Exception(failure.Message, failure);
+            return shown;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
