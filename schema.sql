@@ -4,14 +4,161 @@
 CREATE TABLE IF NOT EXISTS user_workstations (
     workstations_id INT NOT NULL PRIMARY KEY,
     pos_name VARCHAR(100),
-    ip_address VARCHAR(50)
+    ip_address VARCHAR(50),
+    revenue_center INT
 );
 
 CREATE TABLE IF NOT EXISTS print_devices (
     print_device_id INT NOT NULL PRIMARY KEY,
     print_device_name VARCHAR(100),
     printer_name VARCHAR(100),
-    check_info_print INT DEFAULT 0
+    check_info_print INT DEFAULT 0,
+    paper_width INT,
+    redirection_device_id INT,
+    baud_rate INT,
+    print_table_number BIT(1) DEFAULT 0,
+    parity_type INT,
+    num_data_bit INT,
+    num_stop_bits INT
+);
+
+CREATE TABLE IF NOT EXISTS rvc_center (
+    rvc_center_id INT NOT NULL PRIMARY KEY,
+    rvc_center_name VARCHAR(100),
+    consumption_limit INT,
+    row_menu_printer INT
+);
+
+CREATE TABLE IF NOT EXISTS tables (
+    table_id INT NOT NULL PRIMARY KEY,
+    table_name VARCHAR(100),
+    table_status INT,
+    rvc_center_id INT,
+    seat_num INT,
+    consumption_limit INT,
+    floor INT DEFAULT 0,
+    description VARCHAR(255),
+    row_menu_printer INT
+);
+
+CREATE TABLE IF NOT EXISTS serving_rvc_class (
+    rvc_center_id INT
+);
+
+CREATE TABLE IF NOT EXISTS table_status (
+    table_stauts_id INT NOT NULL PRIMARY KEY,
+    table_status_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS consumption_limit (
+    consumption_limit_id INT NOT NULL PRIMARY KEY,
+    consumption_limit_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS webreport_setting (
+    tables INT DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS order_head (
+    table_id INT
+);
+
+CREATE TABLE IF NOT EXISTS print_class (
+    print_class_id INT NOT NULL PRIMARY KEY,
+    print_class_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS print_class_relation (
+    print_class_id INT,
+    print_device_id INT
+);
+
+CREATE TABLE IF NOT EXISTS item_unit (
+    unit_id INT NOT NULL PRIMARY KEY,
+    unit_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS macros (
+    macros_id INT NOT NULL PRIMARY KEY,
+    macros_name VARCHAR(100),
+    macros_value VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS menu_item (
+    item_id INT NOT NULL PRIMARY KEY,
+    item_name1 VARCHAR(100),
+    item_name2 VARCHAR(100),
+    nlu VARCHAR(50),
+    item_type INT DEFAULT 0,
+    slu_id INT,
+    unit_1 VARCHAR(50),
+    unit_2 VARCHAR(50),
+    unit_3 VARCHAR(50),
+    unit_4 VARCHAR(50),
+    unit_5 VARCHAR(50)
+);
+
+CREATE TABLE IF NOT EXISTS item_main_group (
+    main_group_id INT,
+    main_group_name VARCHAR(100),
+    second_group_id INT
+);
+
+CREATE TABLE IF NOT EXISTS bargain_price_item (
+    bargain_item_id INT NOT NULL PRIMARY KEY,
+    bargain_item_number INT,
+    bargain_item_name VARCHAR(100),
+    bargain_stype INT DEFAULT 0,
+    bargain_num FLOAT DEFAULT 0,
+    bargain_num_cur FLOAT DEFAULT 0,
+    is_every_day BIT(1) DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS discount_service (
+    discount_service_id INT NOT NULL PRIMARY KEY,
+    discount_service_name VARCHAR(100),
+    display_name VARCHAR(100),
+    percent DECIMAL(10,2),
+    amount DECIMAL(10,2),
+    privilege INT,
+    category INT,
+    type INT,
+    preset BIT(1),
+    select_discount BIT(1),
+    assume_entire_amount BIT(1),
+    menu_level_class INT
+);
+
+CREATE TABLE IF NOT EXISTS tickets (
+    ticket_id INT NOT NULL PRIMARY KEY,
+    ticket_name VARCHAR(100),
+    amount DECIMAL(10,2),
+    remark VARCHAR(200),
+    short_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS ticket_relation (
+    ticket_id INT
+);
+
+CREATE TABLE IF NOT EXISTS course (
+    course_id INT NOT NULL PRIMARY KEY,
+    course_name_1 VARCHAR(100),
+    price DECIMAL(10,2)
+);
+
+CREATE TABLE IF NOT EXISTS course_group (
+    course_id INT NOT NULL,
+    course_group_id INT NOT NULL,
+    course_group_name VARCHAR(100),
+    menu_item_id INT,
+    is_must INT,
+    group_num INT,
+    unit VARCHAR(50),
+    num FLOAT,
+    choose_num INT,
+    description VARCHAR(100),
+    PRIMARY KEY (course_id, course_group_id)
 );
 
 CREATE TABLE IF NOT EXISTS employee_class (
@@ -27,11 +174,6 @@ CREATE TABLE IF NOT EXISTS employee (
     employee_name VARCHAR(100),
     password VARCHAR(50),
     employee_class INT
-);
-
-CREATE TABLE IF NOT EXISTS item_unit (
-    unit_id INT NOT NULL PRIMARY KEY,
-    unit_name VARCHAR(100)
 );
 
 INSERT IGNORE INTO employee_class (employee_class_id, employee_class_name, open_employee_info, open_employee_class, open_menu_item) VALUES

@@ -83,7 +83,7 @@ namespace Tests
         {
             File.WriteAllText("spooler.txt", "Kitchen\tIP_127.0.0.1\t0\t0x0\t0\nBar\tIP_127.0.0.2\t1158\t0x0\t3\nCounter\tUSB001\t0\t0x400\t2\nOther\tIP_127.0.0.3\t0\t0x0\t0\n");
             Db.Exec("delete from print_devices");
-            Db.Exec("insert into print_devices values (1, 'Kitchen printer', 'Kitchen', 4), (2, 'Kitchen copy', 'Kitchen', 5), (3, 'Bar printer', 'Bar', 5), (4, 'Counter printer', 'Counter', 4), (5, 'Other printer', 'Other', 1)");
+            Db.Exec("insert into print_devices (print_device_id, print_device_name, printer_name, check_info_print) values (1, 'Kitchen printer', 'Kitchen', 4), (2, 'Kitchen copy', 'Kitchen', 5), (3, 'Bar printer', 'Bar', 5), (4, 'Counter printer', 'Counter', 4), (5, 'Other printer', 'Other', 1)");
         }
 
         [Fact]

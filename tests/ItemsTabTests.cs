@@ -67,5 +67,40 @@ namespace Tests
             // Mono's tree ends an edit again when the message box takes the focus, so a refusal may show twice.
             Assert.Equal(new[] { "The name cannot be empty.", "The ID already exists. The edit was cancelled.", "Are you sure you want to delete it?" }, shown.Distinct());
         }
+
+        [Fact]
+        public void TheItemListStripNeedsTheMenuItemRight()
+        {
+            Db.Exec("replace into employee_class (employee_class_id, employee_class_name, open_employee_info, open_employee_class, open_menu_item) values (2, 'Waiter', 0, 0, 0)");
+            Db.Exec("replace into employee (employee_id, employee_name, password, employee_class) values (5, 'Waiter', '5', 2)");
+            var opened = new List<string>();
+            Assert.Equal(new[] { "You do not have permission to use this function." },
+                Ui.ClickStrip(1, "Item List", f => opened.Add(f.GetType().Name), "5"));
+            Assert.Empty(Ui.ClickStrip(1, "Item List", f => opened.Add(f.GetType().Name)));
+            Assert.Equal(new[] { "ItemList" }, opened);
+        }
+
+        [Fact]
+        public void InChainModeUnitsAreListedButNotEdited()
+        {
+            Db.Exec("delete from item_unit");
+            Db.Exec("insert into item_unit values (1, 'Piece'), (2, 'Cup')");
+            string config = System.IO.File.ReadAllText("config.ini");
+            System.IO.File.WriteAllText("config.ini", config + "\nCHAIN_MODE=1\n");
+            try
+            {
+                OpenFromItemsTab<CyveTix.ItemUnit>("Item Unit Setting", form =>
+                {
+                    Assert.Equal(2, Ui.Find<TreeView>(form, "treeView1").Nodes.Count);
+                    Assert.False(Ui.Find<TreeView>(form, "treeView1").Enabled);
+                    Assert.False(Ui.Find<Button>(form, "button_save").Enabled);
+                    Assert.False(Ui.Find<TextBox>(form, "textBox_name").Enabled);
+                });
+            }
+            finally
+            {
+                System.IO.File.WriteAllText("config.ini", config);
+            }
+        }
     }
 }

@@ -120,17 +120,18 @@ namespace Tests
         }
 
         /// <summary>
-        /// Signs in as 999, clicks the strip of the main window's tab and hands the dialog it opens to
-        /// the job; message boxes are answered and their texts returned.
+        /// Signs in as the user, clicks the strip of the main window's tab and hands each dialog
+        /// it opens to onDialog, then closes it; message boxes are answered and their texts
+        /// returned.
         /// </summary>
-        public static List<string> OpenFromTab<T>(int tab, string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
+        public static List<string> ClickStrip(int tab, string strip, Action<Form> onDialog, string user = "999", DialogResult answer = DialogResult.Yes)
         {
             var shown = new List<string>();
-            bool opened = false;
+            var dialogs = new List<Form>();
             Exception failure = null;
-            Ui.Run(() =>
+            Run(() =>
             {
-                CyveTix.login.user_id = "999";
+                CyveTix.login.user_id = user;
                 var main = new CyveTix.MainForm();
                 main.Show();
                 main.tabControl.SelectedIndex = tab;
@@ -142,17 +143,34 @@ namespace Tests
                     {
                         shown.Add(text);
                     }
-                    else if (f is T)
+                    else if (f != main)
                     {
-                        opened = true;
-                        try { job((T)f); }
+                        dialogs.Add(f);
+                        try { onDialog(f); }
                         catch (Exception ex) { failure = ex; }
                         finally { f.Close(); }
                     }
                 });
+                // A closed dialog is disposed while its owner lives, not later by Mono's finalizer, which crashes.
+                dialogs.ForEach(d => d.Dispose());
             });
-            Assert.True(opened);
             if (failure != null) throw new Exception(failure.Message, failure);
+            return shown;
+        }
+
+        /// <summary>
+        /// Signs in as 999, clicks the strip and hands the dialog of type T it opens to the job;
+        /// returns the texts of the message boxes.
+        /// </summary>
+        public static List<string> OpenFromTab<T>(int tab, string strip, Action<T> job, DialogResult answer = DialogResult.Yes) where T : Form
+        {
+            bool opened = false;
+            var shown = ClickStrip(tab, strip, f =>
+            {
+                opened = f is T;
+                if (opened) job((T)f);
+            }, "999", answer);
+            Assert.True(opened);
             return shown;
         }
 

@@ -204,6 +204,9 @@ namespace CyveTix
                 {
                     checkBox_reuse.Checked = false;
                 }
+                // Mono moves a combo told a value it lacks to its first item, not to none, unless it is
+                // on none already.
+                comboBox_items.SelectedIndex = -1;
                 comboBox_items.SelectedValue = Convert.ToInt32(nodeinfo.Rows[0]["bargain_item_number"].ToString());
             }
         }
@@ -589,7 +592,7 @@ namespace CyveTix
                 return;
             
             string item_id = listBox_items.Text.Substring(0, listBox_items.Text.IndexOf(" "));
-            comboBox_items.SelectedValue = Convert.ToUInt32(item_id);
+            comboBox_items.SelectedValue = Convert.ToInt32(item_id);
             textBox_itemquery.Text = "";
         }
         /// <summary>

@@ -202,9 +202,9 @@ namespace CyveTix
             if (nFrom.Level == 1) {
                 sql = "update course_group set course_id=" + nTo.Name;
                 sql += " where course_id = " + nFrom.Parent.Name;
-
+                sql += " and course_group_id = ?";
             }
-            database.getTableFromSql(sql);
+            getTableWithParameters(sql, nFrom.Name);
             return "";
 
         }
@@ -993,7 +993,7 @@ namespace CyveTix
             }
             
             string itemid = this.listBox_items.Text.Substring(0,this.listBox_items.Text.IndexOf(" "));
-            this.comboBox_items.SelectedValue = Convert.ToUInt32(itemid);
+            this.comboBox_items.SelectedValue = Convert.ToInt32(itemid);
             this.textBox_itemquery.Text = "";
         }
 

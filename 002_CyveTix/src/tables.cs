@@ -195,6 +195,8 @@ namespace CyveTix
                 string strSql = "update tables set rvc_center_id=" + nTo.Name
                                 + " where table_id = " + nFrom.Name;
                 database.getTableFromSql(strSql);
+                // The fields still show the old area: they must not be saved over the move.
+                if (nFrom == curNode) curNode = null;
             }
             return "";
         }
@@ -237,6 +239,10 @@ namespace CyveTix
                 groupBox2.Visible = true;
                 groupBox_rvc.Visible = false;
             }
+
+            // Mono puts a bound combo told -1 or a value not in its list on its first item, not on none,
+            // when a later item is selected; from the first item it does go to none. So each is moved back first.
+            foreach (ComboBox box in new ComboBox[] { comboBox_rvcLimited, comboBox_rowmenuPrinter, comboBox_table_status, comboBox_rvc, comboBox_consume, comboBox_tableRowPrinter }) box.SelectedIndex = -1;
 
             if (e.Node.Level == 0)//类
             {
