@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS print_devices (
 CREATE TABLE IF NOT EXISTS rvc_center (
     rvc_center_id INT NOT NULL PRIMARY KEY,
     rvc_center_name VARCHAR(100),
-    consumption_limit INT,
+    consumption_limit INT DEFAULT -1,
     row_menu_printer INT
 );
 
@@ -35,7 +35,7 @@ CREATE TABLE IF NOT EXISTS tables (
     table_status INT,
     rvc_center_id INT,
     seat_num INT,
-    consumption_limit INT,
+    consumption_limit INT DEFAULT -1,
     floor INT DEFAULT 0,
     description VARCHAR(255),
     row_menu_printer INT
@@ -52,7 +52,9 @@ CREATE TABLE IF NOT EXISTS table_status (
 
 CREATE TABLE IF NOT EXISTS consumption_limit (
     consumption_limit_id INT NOT NULL PRIMARY KEY,
-    consumption_limit_name VARCHAR(100)
+    consumption_limit_name VARCHAR(100),
+    limit_type INT DEFAULT 0,
+    limit_amount DECIMAL(12,2) DEFAULT 0
 );
 
 CREATE TABLE IF NOT EXISTS webreport_setting (

@@ -91,7 +91,13 @@ namespace Tests
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+                // Closed forms are disposed now, newest first, not later by Mono's finalizer, which crashes.
+                foreach (Form f in seen.Reverse()) if (!f.Visible && !f.IsDisposed) f.Dispose();
+            }
         }
 
         /// <summary>Answers a message box, returning the text it showed, or null for another form.</summary>
@@ -127,7 +133,6 @@ namespace Tests
         public static List<string> ClickStrip(int tab, string strip, Action<Form> onDialog, string user = "999", DialogResult answer = DialogResult.Yes)
         {
             var shown = new List<string>();
-            var dialogs = new List<Form>();
             Exception failure = null;
             Run(() =>
             {
@@ -145,14 +150,11 @@ namespace Tests
                     }
                     else if (f != main)
                     {
-                        dialogs.Add(f);
                         try { onDialog(f); }
                         catch (Exception ex) { failure = ex; }
                         finally { f.Close(); }
                     }
                 });
-                // A closed dialog is disposed while its owner lives, not later by Mono's finalizer, which crashes.
-                dialogs.ForEach(d => d.Dispose());
             });
             if (failure != null) throw new Exception(failure.Message, failure);
             return shown;
