@@ -58,7 +58,110 @@ CREATE TABLE IF NOT EXISTS consumption_limit (
 );
 
 CREATE TABLE IF NOT EXISTS webreport_setting (
-    tables INT DEFAULT 0
+    tables INT DEFAULT 0,
+    cr_url VARCHAR(200),
+    cr_port INT,
+    cr_res_id VARCHAR(64),
+    cr_res_pwd VARCHAR(20),
+    cr_last_time DATETIME,
+    cr_last_endtime DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS wx_setting (
+    wx_server VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS restaurant (
+    version VARCHAR(50)
+);
+
+CREATE TABLE IF NOT EXISTS vip_setting (
+    ip_addr VARCHAR(50)
+);
+
+CREATE TABLE IF NOT EXISTS sms_templates (
+    sms_id INT NOT NULL PRIMARY KEY,
+    sms_name VARCHAR(50),
+    sms_content TEXT
+);
+
+CREATE TABLE IF NOT EXISTS customer_class (
+    customer_class_id INT NOT NULL PRIMARY KEY,
+    customer_class_name VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS customer (
+    customer_class INT
+);
+
+CREATE TABLE IF NOT EXISTS descriptors_menu_item_slu (
+    dmi_slu_id INT NOT NULL PRIMARY KEY,
+    dmi_slu_name VARCHAR(100),
+    dmi_slu_name2 VARCHAR(100),
+    icon VARCHAR(255),
+    kiosk_priority INT DEFAULT 0,
+    kiosk_hide BIT(1) DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS kiosk_setting (
+    item_icon_type INT DEFAULT 0,
+    defaultitem_eatin INT DEFAULT 0,
+    defaultitem_takeout INT DEFAULT 0,
+    number_type INT DEFAULT 0,
+    vip_sms INT DEFAULT 0,
+    count_down FLOAT DEFAULT 0,
+    eat_type INT DEFAULT 0,
+    input_sendorder_card INT DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS order_default_group (
+    order_default_groupid INT NOT NULL PRIMARY KEY,
+    order_default_groupname VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS kiosk_item_main_group (
+    main_group_id INT NOT NULL PRIMARY KEY,
+    icon VARCHAR(255),
+    kiosk_priority INT DEFAULT 0,
+    kiosk_hide BIT(1) DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS course_detail (
+    course_id INT
+);
+
+CREATE TABLE IF NOT EXISTS price_scheme (
+    price_scheme_id INT
+);
+
+CREATE TABLE IF NOT EXISTS menu_item_takeout (
+    takeout_id INT NOT NULL PRIMARY KEY,
+    item_id INT,
+    description VARCHAR(255),
+    enable_takeout INT,
+    enable_eatin INT,
+    enable_sales INT,
+    box_fee DECIMAL(10,2),
+    takeout_index INT,
+    img_url VARCHAR(255),
+    img_url2 VARCHAR(255),
+    img_url3 VARCHAR(255),
+    img_url4 VARCHAR(255)
+);
+
+CREATE TABLE IF NOT EXISTS menu_item_takeout_tag (
+    item_id INT
+);
+
+CREATE TABLE IF NOT EXISTS condiment_groups (
+    scomdiment_groups_id INT NOT NULL PRIMARY KEY,
+    comdiment_groups_name VARCHAR(100),
+    comdiment_groups_name2 VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS condiment_membership (
+    condiment_groups_id INT,
+    menu_item_id INT
 );
 
 CREATE TABLE IF NOT EXISTS order_head (
@@ -83,7 +186,8 @@ CREATE TABLE IF NOT EXISTS item_unit (
 CREATE TABLE IF NOT EXISTS macros (
     macros_id INT NOT NULL PRIMARY KEY,
     macros_name VARCHAR(100),
-    macros_value VARCHAR(100)
+    macros_value VARCHAR(200),
+    remark TEXT
 );
 
 CREATE TABLE IF NOT EXISTS menu_item (
@@ -187,3 +291,11 @@ INSERT IGNORE INTO user_workstations (workstations_id, pos_name, ip_address) VAL
 INSERT IGNORE INTO print_devices (print_device_id, print_device_name, printer_name, check_info_print) VALUES
     (1, 'Kitchen printer', 'Kitchen', 4),
     (2, 'Bar printer', 'Bar', 5);
+INSERT IGNORE INTO customer_class (customer_class_id, customer_class_name) VALUES
+    (0, 'Default');
+INSERT IGNORE INTO sms_templates (sms_id, sms_name, sms_content) VALUES
+    (1, 'preorder', '');
+INSERT INTO vip_setting (ip_addr) SELECT '' FROM DUAL WHERE NOT EXISTS (SELECT * FROM vip_setting);
+INSERT INTO wx_setting (wx_server) SELECT 'http://127.0.0.1/' FROM DUAL WHERE NOT EXISTS (SELECT * FROM wx_setting);
+INSERT INTO webreport_setting (tables, cr_res_id) SELECT 0, '' FROM DUAL WHERE NOT EXISTS (SELECT * FROM webreport_setting);
+INSERT INTO kiosk_setting (eat_type) SELECT 0 FROM DUAL WHERE NOT EXISTS (SELECT * FROM kiosk_setting);

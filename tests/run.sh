@@ -4,10 +4,11 @@ set -e
 cd "$(dirname "$0")/.."
 ./setup.sh
 dotnet build tests/Tests.csproj -v q -nologo
-runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+# The runner is copied beside the programs, so that Application.StartupPath is bin/ as it is for them.
+cp -u "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/* bin/
 cd bin
 set +e
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" Tests.dll -noshadow -parallel none | tee ../tests/last-run.log
+PATH="$PWD:$PATH" MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe Tests.dll -noshadow -parallel none | tee ../tests/last-run.log
 status=${PIPESTATUS[0]}
 totals=$(grep -E '^ *Tests *Total' ../tests/last-run.log | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$totals")

@@ -1,4 +1,4 @@
-using System.Diagnostics;
+using System;
 
 namespace CyveTix
 {
@@ -8,16 +8,11 @@ namespace CyveTix
     public static class OpenIE
     {
         /// <summary>
-        /// Hands url to the shell, which opens it in the default browser. Failures are thrown to
-        /// the caller.
+        /// Hands url to the shell, which opens it in the default browser.
         /// </summary>
         public static void Open(string url)
         {
-            ProcessStartInfo info = new ProcessStartInfo(url);
-            info.UseShellExecute = true;
-            using (Process.Start(info))
-            {
-            }
+            common.ShellExecute(IntPtr.Zero, "open", url, null, null, 1);
         }
     }
 }

@@ -79,10 +79,9 @@ namespace CyveTix
                 textBox_url.Text = datatable.Rows[0]["cr_url"].ToString();
                 textBox_serverUser.Text = datatable.Rows[0]["cr_res_id"].ToString();
                 textBox_serverPwd.Text = datatable.Rows[0]["cr_res_pwd"].ToString();
-                // The pickers parse the stored text; how this reads back depends on the format
-                // used when saving.
-                dateTimePicker_lastendtime.Text = datatable.Rows[0]["cr_last_endtime"].ToString();
-                dateTimePicker_lasttime.Text = datatable.Rows[0]["cr_last_time"].ToString();
+                // The pickers parse the stored times as text in their own format (Mono parses no other).
+                dateTimePicker_lastendtime.Text = string.Format("{0:" + dateTimePicker_lastendtime.CustomFormat + "}", datatable.Rows[0]["cr_last_endtime"]);
+                dateTimePicker_lasttime.Text = string.Format("{0:" + dateTimePicker_lasttime.CustomFormat + "}", datatable.Rows[0]["cr_last_time"]);
             }
         }
 

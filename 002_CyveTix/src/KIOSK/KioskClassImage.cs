@@ -232,7 +232,7 @@ namespace CyveTix.KIOSK
             OpenFileDialog openOneFileDialog = new OpenFileDialog();
             // The dialog opens in the Icon folder under the process's current directory.
             // RestoreDirectory stops the dialog from changing that directory.
-            openOneFileDialog.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "\\Icon";
+            openOneFileDialog.InitialDirectory = System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "Icon");
             openOneFileDialog.Filter = "*.jpg;*.png|*.jpg;*.png";
             openOneFileDialog.FilterIndex = 1;
             openOneFileDialog.RestoreDirectory = true;

@@ -171,8 +171,8 @@ namespace PosManager
                           res = true;
                           if (externalTicket)
                           {
-                              // Up to five reads of 3 seconds each; an ESC in the collected text
-                              // ends the slip.
+                              // Up to five reads of 3 seconds each; an ESC in the collected text,
+                              // check bytes aside, ends the slip.
                               for (int i = 1; i <= 5; i++)
                               {
                                   receiving(new TimeSpan(0, 0, 3), out resRecv);
@@ -186,13 +186,13 @@ namespace PosManager
                                   }
 
                                   _serverStream.Write(messageAck, 0, messLenghtAck);
-                                  if (ticket.Contains("\x1b"))
+                                  if (Regex.Replace(ticket, @"\u0003.", "", RegexOptions.Singleline).Contains("\x1b"))
                                       break;
                               }
 
                               // Dropping ETX with the character after it removes each frame's
                               // check byte from the text.
-                              ticket = Regex.Replace(ticket, @"\u0003.", "");
+                              ticket = Regex.Replace(ticket, @"\u0003.", "", RegexOptions.Singleline);
                               ticket = Regex.Replace(ticket, @"\u007f", "");
                               ticket = Regex.Replace(ticket, @"\u001b", "");
                               ticket = Regex.Replace(ticket, @"\u0002", "");

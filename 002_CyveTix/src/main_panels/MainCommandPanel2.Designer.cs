@@ -113,7 +113,7 @@ namespace CyveTix.main_panels
         private void ll_pbht_LinkClicked(object sender, System.EventArgs e)
         {
             String AppPath = Application.StartupPath;
-            AppPath = AppPath.Substring(0, AppPath.LastIndexOf("\\"));
+            AppPath = AppPath.Substring(0, AppPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             AppPath += "\\pad_server\\GingkoManager.exe";
             common.RunExe("\"" + AppPath + "\"");
         }

@@ -357,7 +357,7 @@ namespace CyveTix.main_panels
                 ex.GetBaseException();
                 return;
             }
-            Process.Start(strUrl + "management/restaurant/start/?guid=" + id + "&lang=" + lang + "&version=" + database.queryValue("select version from restaurant"));
+            common.ShellExecute(IntPtr.Zero, "open", strUrl + "management/restaurant/start/?guid=" + id + "&lang=" + lang + "&version=" + database.queryValue("select version from restaurant"), null, null, 1);
         }
     }
 }
