@@ -9,13 +9,6 @@ namespace Tests
     /// <summary>The Tools tab's strips that start other programs, as a user clicks them.</summary>
     public class ToolsTabTests
     {
-        static string[] WaitForLines(string file, int count)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while ((!File.Exists(file) || File.ReadAllLines(file).Length < count) && DateTime.Now < end) Thread.Sleep(100);
-            return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
-        }
-
         [Fact]
         public void SiblingProgramsStartWithTheUsersIdAndPassword()
         {
@@ -31,8 +24,8 @@ namespace Tests
                 "CCTVSystem.exe UserId=999 Password=999",
                 "POSReport.exe UserId=999 Password=999",
                 "PrintTemplateManager.exe ",
-                "PrintTemplateManager_A4.exe " }, WaitForLines("started.log", 4).OrderBy(l => l, StringComparer.Ordinal));
-            Assert.Equal(new[] { "GingkoManager.exe " }, WaitForLines("../pad_server/started.log", 1));
+                "PrintTemplateManager_A4.exe " }, Ui.WaitForLines("started.log", 4).OrderBy(l => l, StringComparer.Ordinal));
+            Assert.Equal(new[] { "GingkoManager.exe " }, Ui.WaitForLines("../pad_server/started.log", 1));
         }
 
         [Fact]
@@ -59,7 +52,7 @@ namespace Tests
             try
             {
                 Assert.Empty(Ui.ClickStrip(3, "Reports", f => { }));
-                Assert.Equal(new[] { "http://restaurant-hq.example" }, WaitForLines("xdg-open.log", 1));
+                Assert.Equal(new[] { "http://restaurant-hq.example" }, Ui.WaitForLines("xdg-open.log", 1));
             }
             finally
             {

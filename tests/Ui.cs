@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -174,6 +175,14 @@ namespace Tests
             }, "999", answer);
             Assert.True(opened);
             return shown;
+        }
+
+        /// <summary>The file's lines once it has count of them, or what it has after 30 seconds.</summary>
+        public static string[] WaitForLines(string file, int count)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while ((!File.Exists(file) || File.ReadAllLines(file).Length < count) && DateTime.Now < end) Thread.Sleep(100);
+            return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
         }
 
         public static T Find<T>(Control parent, string name) where T : Control

@@ -32,9 +32,12 @@ namespace Tests
                 Assert.True(Ui.Find<RadioButton>(form, "radioButton1").Checked);
                 Ui.Find<RadioButton>(form, "radioButton2").Checked = true;
                 Ui.Find<TextBox>(form, "textBox_ip").Text = "127.0.0.2";
-                Ui.Find<Button>(form, "button_save").PerformClick();
+                System.IO.File.Delete("xdg-open.log");
+                Ui.Find<Button>(form, "button_open").PerformClick();
             });
+            // Open saves the address, then hands it to the browser.
             Assert.Equal(new[] { "127.0.0.2" }, Db.Rows("select ip_addr from vip_setting"));
+            Assert.Equal(new[] { "http://127.0.0.2" }, Ui.WaitForLines("xdg-open.log", 1));
         }
 
         [Fact]

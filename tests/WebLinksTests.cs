@@ -24,7 +24,7 @@ namespace Tests
             File.Delete("xdg-open.log");
             Assert.Empty(Ui.ClickStrip(2, "Online Restaurant", f => Assert.True(false, f.Text)));
             for (int i = 0; i < 100 && !File.Exists("xdg-open.log"); i++) Thread.Sleep(50);
-            Assert.Equal(new[] { "http://127.0.0.1:8080/management/restaurant/start/?guid=res-1&lang=en&version=5.1" }, File.ReadAllLines("xdg-open.log"));
+            Assert.Equal(new[] { "http://127.0.0.1:8080/management/restaurant/start/?guid=res-1&lang=en&version=5.1" }, Ui.WaitForLines("xdg-open.log", 1));
         }
 
         // Mono's WebBrowser has no engine here and drops the address it is sent to, and Xvfb has no
