@@ -267,6 +267,15 @@ CREATE TABLE IF NOT EXISTS course_group (
     PRIMARY KEY (course_id, course_group_id)
 );
 
+CREATE TABLE IF NOT EXISTS reasons (
+    reason_id INT NOT NULL PRIMARY KEY,
+    reason_name VARCHAR(30),
+    is_returns BIT(1) DEFAULT 0,
+    is_timecard BIT(1) DEFAULT 0,
+    is_other BIT(1) DEFAULT 0,
+    description VARCHAR(150)
+);
+
 CREATE TABLE IF NOT EXISTS employee_class (
     employee_class_id INT NOT NULL PRIMARY KEY,
     employee_class_name VARCHAR(100),

@@ -2,6 +2,7 @@ using System.Data.Odbc;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using AgileTool;
 using Xunit;
@@ -21,9 +22,20 @@ namespace Tests
 
         static void ClickAndWait(Form main, string button)
         {
+            Ui.Find<Label>(main, "label_note").Text = "";
             Ui.Find<Button>(main, button).PerformClick();
+            WaitForCheck(main);
+        }
+
+        /// <summary>
+        /// Waits for the check's thread to write its done note, and for the refresh it does after
+        /// it, so that the window is not closed under it.
+        /// </summary>
+        static void WaitForCheck(Form main)
+        {
             Ui.WaitFor(() => Ui.Find<Label>(main, "label_note").Text == "Check done"
                 && Ui.Find<Button>(main, "button_pos").Enabled && Ui.Find<Button>(main, "button_printer").Enabled);
+            Thread.Sleep(300);
         }
 
         static Button[] Tiles(Form main)
@@ -113,9 +125,10 @@ namespace Tests
             menu.Show(tile, new Point(5, 5));
             var visible = menu.Items.Cast<ToolStripItem>().Where(i => i.Visible).Select(i => i.Name).ToArray();
             Assert.Equal(new[] { item }, visible);
+            Ui.Find<Label>(main, "label_note").Text = "";
             menu.Items[item].PerformClick();
             menu.Close();
-            Ui.WaitFor(() => Ui.Find<Label>(main, "label_note").Text == "Check done" && Ui.Find<Button>(main, "button_pos").Enabled);
+            WaitForCheck(main);
         }
 
         [Fact]
