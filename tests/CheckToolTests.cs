@@ -29,12 +29,13 @@ namespace Tests
 
         /// <summary>
         /// Waits for the check's thread to write its done note, and for the refresh it does after
-        /// it, so that the window is not closed under it.
+        /// it, so that the window is not closed under it. The thread paints the window itself, so
+        /// the test does not paint it at the same time (libgdiplus is not safe for that).
         /// </summary>
         static void WaitForCheck(Form main)
         {
             Ui.WaitFor(() => Ui.Find<Label>(main, "label_note").Text == "Check done"
-                && Ui.Find<Button>(main, "button_pos").Enabled && Ui.Find<Button>(main, "button_printer").Enabled);
+                && Ui.Find<Button>(main, "button_pos").Enabled && Ui.Find<Button>(main, "button_printer").Enabled, pump: false);
             Thread.Sleep(300);
         }
 
