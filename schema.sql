@@ -64,7 +64,8 @@ CREATE TABLE IF NOT EXISTS webreport_setting (
     cr_res_id VARCHAR(64),
     cr_res_pwd VARCHAR(20),
     cr_last_time DATETIME,
-    cr_last_endtime DATETIME
+    cr_last_endtime DATETIME,
+    register_server_url VARCHAR(255)
 );
 
 CREATE TABLE IF NOT EXISTS wx_setting (
