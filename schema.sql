@@ -277,6 +277,25 @@ CREATE TABLE IF NOT EXISTS reasons (
     description VARCHAR(150)
 );
 
+CREATE TABLE IF NOT EXISTS restaurant_takeout_info (
+    img_logo VARCHAR(255),
+    img1 VARCHAR(255), img2 VARCHAR(255), img3 VARCHAR(255), img4 VARCHAR(255),
+    img5 VARCHAR(255), img6 VARCHAR(255), img7 VARCHAR(255), img8 VARCHAR(255),
+    link1 VARCHAR(255), link2 VARCHAR(255), link3 VARCHAR(255), link4 VARCHAR(255),
+    link5 VARCHAR(255), link6 VARCHAR(255), link7 VARCHAR(255), link8 VARCHAR(255),
+    description TEXT,
+    attention TEXT,
+    longitude VARCHAR(50),
+    latitude VARCHAR(50),
+    static_map_url TEXT,
+    region VARCHAR(100)
+);
+
+CREATE TABLE IF NOT EXISTS baidu_region (
+    area_id INT NOT NULL PRIMARY KEY,
+    name VARCHAR(100)
+);
+
 CREATE TABLE IF NOT EXISTS employee_class (
     employee_class_id INT NOT NULL PRIMARY KEY,
     employee_class_name VARCHAR(100),
@@ -309,3 +328,4 @@ INSERT INTO vip_setting (ip_addr) SELECT '' FROM DUAL WHERE NOT EXISTS (SELECT *
 INSERT INTO wx_setting (wx_server) SELECT 'http://127.0.0.1/' FROM DUAL WHERE NOT EXISTS (SELECT * FROM wx_setting);
 INSERT INTO webreport_setting (tables, cr_res_id) SELECT 0, '' FROM DUAL WHERE NOT EXISTS (SELECT * FROM webreport_setting);
 INSERT INTO kiosk_setting (eat_type) SELECT 0 FROM DUAL WHERE NOT EXISTS (SELECT * FROM kiosk_setting);
+INSERT INTO restaurant_takeout_info (img_logo) SELECT '' FROM DUAL WHERE NOT EXISTS (SELECT * FROM restaurant_takeout_info);

@@ -220,9 +220,9 @@ namespace CyveTix
         private void button_mapsite_Click(object sender, EventArgs e)
         {
             if (database.isChineseVersion()){
-                Process.Start("http://api.map.baidu.com/lbsapi/getpoint/index.html");
+                common.ShellExecute(IntPtr.Zero, "open", "http://api.map.baidu.com/lbsapi/getpoint/index.html", null, null, 1);
             }else{
-                Process.Start("https://www.google.com/maps/");
+                common.ShellExecute(IntPtr.Zero, "open", "https://www.google.com/maps/", null, null, 1);
             }
         }
 
@@ -230,11 +230,11 @@ namespace CyveTix
         {
             if (database.isChineseVersion())
             {
-                Process.Start("https://help.example/search/2131805");
+                common.ShellExecute(IntPtr.Zero, "open", "https://help.example/search/2131805", null, null, 1);
             }
             else
             {
-                Process.Start("https://help.example/search/2127861");
+                common.ShellExecute(IntPtr.Zero, "open", "https://help.example/search/2127861", null, null, 1);
             }
         }
 

@@ -487,13 +487,13 @@ namespace CyveTix.online_ordering_panels
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens the address with the shell's default handler, normally the default browser.
-            System.Diagnostics.Process.Start("https://picresize.com/");
+            common.ShellExecute(IntPtr.Zero, "open", "https://picresize.com/", null, null, 1);
         }
 
         //图片处理网站
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.gaitubao.com/");
+            common.ShellExecute(IntPtr.Zero, "open", "https://www.gaitubao.com/", null, null, 1);
         }
 
         /// <summary>
