@@ -59,16 +59,24 @@ namespace CyveTix
         /// </summary>
         public static int GetChainMode()
         {
+            return Convert2Int(GetPosConfig("CHAIN_MODE"));
+        }
+
+        /// <summary>
+        /// A key of config.ini's [POS] section, trimmed, or "" when it is missing.
+        /// </summary>
+        public static string GetPosConfig(string key)
+        {
             StringBuilder temp = new StringBuilder(255);
             try
             {
-                GetPrivateProfileString("POS", "CHAIN_MODE", "", temp, 255, ".//config.ini");
+                GetPrivateProfileString("POS", key, "", temp, 255, ".//config.ini");
             }
             catch (Exception er)
             {
                 er.GetBaseException();
             }
-            return Convert2Int(temp.ToString());
+            return temp.ToString().Trim();
         }
 
         /// <summary>

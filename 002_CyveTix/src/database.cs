@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
-using System.Runtime.InteropServices;
-using System.Text;
 
 namespace CyveTix
 {
@@ -15,9 +13,6 @@ namespace CyveTix
     {
         public static string sql_conn_str = "DSN=agile_pos";
         public static OdbcConnection gConn = new OdbcConnection(sql_conn_str);
-
-        [DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
 
         /// <summary>
         /// The shared connection, open, or null when it cannot be opened.
@@ -129,16 +124,7 @@ namespace CyveTix
         /// </summary>
         public static bool isChineseVersion()
         {
-            StringBuilder temp = new StringBuilder(255);
-            try
-            {
-                GetPrivateProfileString("POS", "LANG", "", temp, 255, ".//config.ini");
-            }
-            catch (Exception er)
-            {
-                er.GetBaseException();
-            }
-            string lang = temp.ToString().Trim();
+            string lang = common.GetPosConfig("LANG");
             return lang != "1" && lang != "2";
         }
     }
