@@ -202,12 +202,34 @@ CREATE TABLE IF NOT EXISTS menu_item (
     unit_2 VARCHAR(50),
     unit_3 VARCHAR(50),
     unit_4 VARCHAR(50),
-    unit_5 VARCHAR(50)
+    unit_5 VARCHAR(50),
+    price_1 DECIMAL(10,2) DEFAULT 0,
+    price_2 DECIMAL(10,2) DEFAULT 0,
+    price_3 DECIMAL(10,2) DEFAULT 0,
+    price_4 DECIMAL(10,2) DEFAULT 0,
+    price_5 DECIMAL(10,2) DEFAULT 0,
+    surcharge_1 DECIMAL(10,2) DEFAULT 0,
+    surcharge_2 DECIMAL(10,2) DEFAULT 0,
+    surcharge_3 DECIMAL(10,2) DEFAULT 0,
+    surcharge_4 DECIMAL(10,2) DEFAULT 0,
+    surcharge_5 DECIMAL(10,2) DEFAULT 0,
+    slu_priority INT DEFAULT 0,
+    commission_type INT DEFAULT 0,
+    commission_value DECIMAL(10,2) DEFAULT 0,
+    class_id INT DEFAULT 6,
+    is_time_price INT DEFAULT 0,
+    price_per_minute INT DEFAULT 60,
+    takeout_price_1 DECIMAL(10,2) DEFAULT 0,
+    takeout_price_2 DECIMAL(10,2) DEFAULT 0,
+    takeout_price_3 DECIMAL(10,2) DEFAULT 0,
+    takeout_price_4 DECIMAL(10,2) DEFAULT 0,
+    takeout_price_5 DECIMAL(10,2) DEFAULT 0
 );
 
 CREATE TABLE IF NOT EXISTS item_main_group (
     main_group_id INT,
     main_group_name VARCHAR(100),
+    main_group_name2 VARCHAR(100),
     second_group_id INT
 );
 

@@ -29,13 +29,14 @@ namespace Tests
             Db.Exec("delete from order_default_group");
             Db.Exec("insert into order_default_group values (1, 'Service 10%'), (2, 'No Service')");
             Db.Exec("delete from item_main_group");
-            Db.Exec("insert into item_main_group values (1, 'Food', 10), (1, 'Food', 11), (2, 'Drinks', 20)");
+            Db.Exec("insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1, 'Food', 10), (1, 'Food', 11), (2, 'Drinks', 20)");
             Db.Exec("delete from descriptors_menu_item_slu");
             Db.Exec("insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (10, 'Soups'), (11, 'Mains'), (20, 'Tea')");
             Db.Exec("delete from kiosk_item_main_group");
-            string image = Path.GetFullPath("kiosk_test.png");
+            string image = Path.GetFullPath("test_pictures/kiosk_test.png");
             // The file dialog opens in the empty Icon folder, so Mono makes no thumbnails there.
             Directory.CreateDirectory("Icon");
+            Directory.CreateDirectory("test_pictures");
             using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
 
             var shown = Ui.ClickStrip(3, "Kiosk Setting", f =>

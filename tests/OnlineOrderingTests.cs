@@ -60,8 +60,8 @@ namespace Tests
             Db.Exec("insert into restaurant_takeout_info (img_logo) values ('')");
             // The picture has a folder of its own, not the one the file dialog opens in, so Mono
             // makes no thumbnails there.
-            string image = Path.GetFullPath("oo_pictures/oo_logo.png");
-            Directory.CreateDirectory("oo_pictures");
+            string image = Path.GetFullPath("test_pictures/oo_logo.png");
+            Directory.CreateDirectory("test_pictures");
             using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
             using (var server = new WebBackendHost())
             {

@@ -28,7 +28,8 @@ namespace Tests
                 TextBox curnum = Ui.Find<TextBox>(form, "textBox_curnum");
                 CheckBox reuse = Ui.Find<CheckBox>(form, "checkBox_reuse");
                 Assert.Equal(new[] { "1-Green Tea" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.Equal(new object[] { 2, "5", "3", true, 9101 }, new object[] { type.SelectedIndex, value.Text, curnum.Text, reuse.Checked, items.SelectedValue });
+                Assert.Equal(new System.Drawing.Size(79, 24), Ui.Find<Button>(form, "button_query").Size);
+                Assert.Equal(new object[] { "Limited Quantity", 2, "5", "3", true, 9101 }, new object[] { type.Text, type.SelectedIndex, value.Text, curnum.Text, reuse.Checked, items.SelectedValue });
 
                 ItemsTabTests.Menu(form, "treeView1", "miNewNode");
                 Assert.Equal("2-", tree.SelectedNode.Text);

@@ -76,6 +76,7 @@ namespace Tests
                     ItemsTabTests.EditLabel(tree.SelectedNode, "4-Garden");
                     Ui.Find<ComboBox>(form, "comboBox_rvcLimited").SelectedValue = 1;
                     Ui.Find<ComboBox>(form, "comboBox_rowmenuPrinter").SelectedValue = 2;
+                    Assert.Equal(new System.Drawing.Size(145, 32), Ui.Find<Button>(form, "button_sync").Size);
                     Ui.Find<Button>(form, "button_sync").PerformClick();
 
                     // T5 has an open check and the garden has tables: both stay; table 3 goes.

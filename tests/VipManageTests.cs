@@ -41,6 +41,20 @@ namespace Tests
         }
 
         [Fact]
+        public void OpenWithNoAddressShowsTheHelpPage()
+        {
+            System.IO.File.Delete("xdg-open.log");
+            var shown = Ui.OpenFromTab<CyveTix.VipManage>(3, "Member Management", form =>
+            {
+                Ui.Find<RadioButton>(form, "radioButton2").Checked = true;
+                Ui.Find<TextBox>(form, "textBox_ip").Text = "";
+                Ui.Find<Button>(form, "button_open").PerformClick();
+            });
+            Assert.Empty(shown);
+            Assert.Equal(new[] { System.IO.Path.Combine(Application.StartupPath, "help", "no_vip.html") }, Ui.WaitForLines("xdg-open.log", 1));
+        }
+
+        [Fact]
         public void OnlyUser999OpensTheMemberSettings()
         {
             Db.Exec("replace into employee_class (employee_class_id, employee_class_name, open_employee_info, open_employee_class, open_menu_item) values (2, 'Waiter', 0, 0, 0)");

@@ -15,7 +15,10 @@ namespace Tests
         [Fact]
         public void PictureIsUploadedAndServedBack()
         {
-            string image = Path.GetFullPath("oss_test.png");
+            // The picture has a folder of its own, not the one the file dialog opens in, so Mono
+            // makes no thumbnails there.
+            string image = Path.GetFullPath("test_pictures/oss_test.png");
+            Directory.CreateDirectory("test_pictures");
             using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
             using (var server = new WebBackendHost())
             {
