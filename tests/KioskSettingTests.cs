@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -33,11 +32,9 @@ namespace Tests
             Db.Exec("delete from descriptors_menu_item_slu");
             Db.Exec("insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (10, 'Soups'), (11, 'Mains'), (20, 'Tea')");
             Db.Exec("delete from kiosk_item_main_group");
-            string image = Path.GetFullPath("test_pictures/kiosk_test.png");
+            string image = Ui.TestPicture("kiosk_test.png");
             // The file dialog opens in the empty Icon folder, so Mono makes no thumbnails there.
             Directory.CreateDirectory("Icon");
-            Directory.CreateDirectory("test_pictures");
-            using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
 
             var shown = Ui.ClickStrip(3, "Kiosk Setting", f =>
             {

@@ -58,11 +58,7 @@ namespace Tests
         {
             Db.Exec("delete from restaurant_takeout_info");
             Db.Exec("insert into restaurant_takeout_info (img_logo) values ('')");
-            // The picture has a folder of its own, not the one the file dialog opens in, so Mono
-            // makes no thumbnails there.
-            string image = Path.GetFullPath("test_pictures/oo_logo.png");
-            Directory.CreateDirectory("test_pictures");
-            using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
+            string image = Ui.TestPicture("oo_logo.png");
             using (var server = new WebBackendHost())
             {
                 string address = server.BaseUrl + "uploads/rest_logo.png";

@@ -177,6 +177,19 @@ namespace Tests
             return shown;
         }
 
+        /// <summary>
+        /// Saves an 8x8 picture in bin/test_pictures and returns its full path. No file dialog
+        /// opens in that folder, so Mono makes no thumbnails of it: its thumbnail thread can crash
+        /// the run once the dialog has closed.
+        /// </summary>
+        public static string TestPicture(string name)
+        {
+            Directory.CreateDirectory("test_pictures");
+            string path = Path.GetFullPath(Path.Combine("test_pictures", name));
+            using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(path);
+            return path;
+        }
+
         /// <summary>The file's lines once it has count of them, or what it has after 30 seconds.</summary>
         public static string[] WaitForLines(string file, int count)
         {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -15,11 +14,7 @@ namespace Tests
         [Fact]
         public void PictureIsUploadedAndServedBack()
         {
-            // The picture has a folder of its own, not the one the file dialog opens in, so Mono
-            // makes no thumbnails there.
-            string image = Path.GetFullPath("test_pictures/oss_test.png");
-            Directory.CreateDirectory("test_pictures");
-            using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image);
+            string image = Ui.TestPicture("oss_test.png");
             using (var server = new WebBackendHost())
             {
                 var box = new PictureBox();
