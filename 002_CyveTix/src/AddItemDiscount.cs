@@ -68,7 +68,8 @@ namespace CyveTix
             if (dtTemp.Rows.Count > 0)
             {
                 // In integer mode, values are reformatted with FormatInt and -1 as its second
-                // argument; otherwise the stored text is shown unchanged.
+                // argument; otherwise the stored value is shown in invariant form, as SqlNumber
+                // reads it.
                 if(common.GetIntMacrosValue(138) == 2)
                 {
                     this.textBox_price1.Text = common.FormatInt(dtTemp.Rows[0]["price_1"].ToString(), -1);
@@ -79,11 +80,11 @@ namespace CyveTix
                 }
                 else
                 {
-                    this.textBox_price1.Text = dtTemp.Rows[0]["price_1"].ToString();
-                    this.textBox_price2.Text = dtTemp.Rows[0]["disc_price_2"].ToString();
-                    this.textBox_price3.Text = dtTemp.Rows[0]["disc_price_3"].ToString();
-                    this.textBox_price4.Text = dtTemp.Rows[0]["disc_price_4"].ToString();
-                    this.textBox_price5.Text = dtTemp.Rows[0]["disc_price_5"].ToString();
+                    this.textBox_price1.Text = Convert.ToString(dtTemp.Rows[0]["price_1"], CultureInfo.InvariantCulture);
+                    this.textBox_price2.Text = Convert.ToString(dtTemp.Rows[0]["disc_price_2"], CultureInfo.InvariantCulture);
+                    this.textBox_price3.Text = Convert.ToString(dtTemp.Rows[0]["disc_price_3"], CultureInfo.InvariantCulture);
+                    this.textBox_price4.Text = Convert.ToString(dtTemp.Rows[0]["disc_price_4"], CultureInfo.InvariantCulture);
+                    this.textBox_price5.Text = Convert.ToString(dtTemp.Rows[0]["disc_price_5"], CultureInfo.InvariantCulture);
                 }
 
             }
