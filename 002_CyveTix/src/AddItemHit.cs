@@ -35,9 +35,9 @@ namespace CyveTix
                     if (itemTable.Rows.Count == 0)
                     {
                         MessageBox.Show(LanguageResources.itemhit_no_main, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        // Close inside the constructor returns before InitializeComponent runs, so
-                        // the form never builds its controls for an empty group.
-                        this.Close();
+                        // The form closes itself once it loads, and the constructor returns before
+                        // InitializeComponent runs, so the form never builds its controls for an empty group.
+                        this.Load += delegate { this.Close(); };
                         return;
                     }
 
@@ -61,7 +61,7 @@ namespace CyveTix
                     if (sArray.Length == 0)
                     {
                         MessageBox.Show(LanguageResources.itemhit_no_main, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        this.Close();
+                        this.Load += delegate { this.Close(); };
                         return;
                     }
 
