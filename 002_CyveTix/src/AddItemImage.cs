@@ -55,7 +55,10 @@ namespace CyveTix
 				{
 					using (FileStream fsBmp = new FileStream(sourcePath, FileMode.Open, FileAccess.Read))
 					{
-						this.currentImage= Image.FromStream(fsBmp);
+						using (Image tmpImage = Image.FromStream(fsBmp))
+						{
+							this.currentImage = new Bitmap(tmpImage);
+						}
 						this.pictureBox_item_pic.Image = currentImage;
 					}
 				}
@@ -140,7 +143,10 @@ namespace CyveTix
 							using (FileStream fsBmp = new FileStream(descPath, FileMode.Open, FileAccess.Read))
 							{
 								// 图片文件的流操作
-								currentImage = Image.FromStream(fsBmp);
+								using (Image tmpImage = Image.FromStream(fsBmp))
+								{
+									currentImage = new Bitmap(tmpImage);
+								}
 								this.pictureBox_item_pic.Image = currentImage;
 							}
 						}
