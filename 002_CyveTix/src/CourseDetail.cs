@@ -178,6 +178,8 @@ namespace CyveTix
                 button_delete.Visible = false;
                 button_additem.Visible = false;
                 button_del.Visible = false;
+                treeView1.LabelEdit = false;
+                dataGridView1.ReadOnly = true;
             }
         }
 
@@ -333,6 +335,10 @@ namespace CyveTix
 
         private void miNewNode_Click(object sender, EventArgs e)
         {
+            if (common.GetChainMode() == 1)
+            {
+                return;
+            }
             // Moving focus to a label first ends any edit still open in the grid or a text box.
             this.ActiveControl = label_id;
 
@@ -378,6 +384,10 @@ namespace CyveTix
 
         private void miDeleteNode_Click(object sender, EventArgs e)
         {
+            if (common.GetChainMode() == 1)
+            {
+                return;
+            }
             this.ActiveControl = label_id;
 
             TreeNode nodeToDel = treeView1.SelectedNode;
@@ -520,6 +530,11 @@ namespace CyveTix
 
         private void treeView1_AfterLabelEdit(object sender, System.Windows.Forms.NodeLabelEditEventArgs e)
         {
+            if (common.GetChainMode() == 1)
+            {
+                e.CancelEdit = true;
+                return;
+            }
             TreeNode nd = e.Node;
             string oldnum = nd.Name;
             string newnum;
@@ -644,7 +659,7 @@ namespace CyveTix
                 button_additem_Click(null, null);
             }
             //删除处理
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && !(this.ActiveControl is TextBoxBase))
             {
                 button_del_Click(null, null);
             }
@@ -659,6 +674,10 @@ namespace CyveTix
         //新建 添加
         private void button_additem_Click(object sender, EventArgs e)
         {
+            if (common.GetChainMode() == 1)
+            {
+                return;
+            }
             this.ActiveControl = label_id;
 
             TreeNode parent = treeView1.SelectedNode;
@@ -773,7 +792,11 @@ namespace CyveTix
                     // This rectangle is in grid coordinates, which match the combo's parent.
                     Rectangle oRectangle = dataGridView1.GetCellDisplayRectangle(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentCell.RowIndex, false);//this methord get the selected cell,and get the retuen type is Rectergale
                     string cellValue = dataGridView1.CurrentCell.Value.ToString();
+                    cmb_Temp.SelectedIndexChanged -= new EventHandler(cmb_Temp_SelectedIndexChanged);
+                    cmb_Temp.TextChanged -= new EventHandler(cmb_Temp_SelectedIndexChanged);
                     cmb_Temp.Text = cellValue;
+                    cmb_Temp.SelectedIndexChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
+                    cmb_Temp.TextChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
                     // combobox .set  the coordinate to loaction the combox 
                     cmb_Temp.Left = oRectangle.Left;
                     cmb_Temp.Top = oRectangle.Top;
@@ -825,6 +848,10 @@ namespace CyveTix
 
         private void EditItem(int rowIndex)
         {
+            if (common.GetChainMode() == 1)
+            {
+                return;
+            }
             // Guards against a row index that is gone, for example after rows were deleted.
             if (treeView1.SelectedNode == null || dataGridView1.Rows.Count <= rowIndex)
             {
@@ -858,6 +885,10 @@ namespace CyveTix
 
         private void DelItem()
         {
+            if (common.GetChainMode() == 1)
+            {
+                return;
+            }
             this.ActiveControl = label_id;
             if (dataGridView1.SelectedRows.Count <= 0)
             {
