@@ -131,6 +131,7 @@ namespace CyveTix.KIOSK
             }
             else
             {
+                pictureBox_main.ImageLocation = "";
                 textBox_priority.Text = "0";
                 checkBox_main_hide.Checked = false;
             }
