@@ -706,8 +706,7 @@ namespace CyveTix
         }
         /// <summary>
         /// The translation lookup uses the key "str_del_cash_denomination", taken from this
-        /// getter's name. That key stays independent of the resource member named on the fallback
-        /// line.
+        /// getter's name.
         /// </summary>
         internal static string str_del_cash_denomination
         {
@@ -715,7 +714,7 @@ namespace CyveTix
             {
                 var name = System.Reflection.MethodBase.GetCurrentMethod().Name.Substring(4);
                 if (translations.ContainsKey(name)) { return translations[name]; }
-                return Properties.Resources.str_add_cash_denomination;
+                return Properties.Resources.str_del_cash_denomination;
             }
         }
         internal static string str_conversion_value
