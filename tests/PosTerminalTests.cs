@@ -30,6 +30,22 @@ namespace Tests
         }
 
         [Fact]
+        public async Task AResultInTwoPiecesOrALateSlipLineIsStillRead()
+        {
+            var expected = new[] { " ", " -- PAGAMENTO ELETTRONICO -- ", " " }.Concat(PosTerminal.Slip(250).Select(l => l.PadRight(24)));
+            // The first slip line comes after the 3-second wait for it has run out once.
+            foreach (var terminal in new[] { new PosTerminal(Id) { SplitResult = true }, new PosTerminal(Id) { SlipPause = 3500 } })
+            using (terminal)
+            using (IPos pos = new Protocollo17("127.0.0.1", terminal.Port, Id, "00000001", 5))
+            {
+                var (paid, slip) = await pos.PaymentRequest(true, 2.50, Id);
+                Assert.True(paid);
+                Assert.Equal(expected, slip);
+                Assert.Empty(terminal.Errors);
+            }
+        }
+
+        [Fact]
         public async Task RefusedOrUnansweredPaymentIsFalse()
         {
             using (var terminal = new PosTerminal(Id) { Approve = false })

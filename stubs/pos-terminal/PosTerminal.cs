@@ -10,9 +10,11 @@
 // "01" (refused), its text, ETX and the check byte. When the payment is approved and the slip was
 // asked for, the slip lines follow as 'S' frames, one line of 24 characters per frame (five at
 // most), each sent after the previous frame is acknowledged; the last one ends with ESC.
+// SplitResult sends the result frame in two pieces; SlipPause delays the first slip line.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -28,6 +30,10 @@ namespace Stubs
         public bool Approve = true;
         /// <summary>When set, a payment is acknowledged but its result never comes.</summary>
         public bool Silent;
+        /// <summary>When set, the result frame comes in two pieces, the first ending after the terminal ID.</summary>
+        public bool SplitResult;
+        /// <summary>Milliseconds the first slip line waits after the result is acknowledged.</summary>
+        public int SlipPause;
         /// <summary>Frames that failed the check, described.</summary>
         public readonly List<string> Errors = new List<string>();
         public readonly int Port;
@@ -91,9 +97,17 @@ namespace Stubs
                         // A terminal takes a moment to read the card; the pause also keeps the
                         // acknowledgement and the result apart.
                         Thread.Sleep(200);
-                        Send(s, Frame('E', Approve ? "00APPROVED" : "01REFUSED"));
+                        byte[] result = Frame('E', Approve ? "00APPROVED" : "01REFUSED");
+                        if (SplitResult)
+                        {
+                            Send(s, result.Take(1 + id.Length).ToArray());
+                            Thread.Sleep(200);
+                            result = result.Skip(1 + id.Length).ToArray();
+                        }
+                        Send(s, result);
                         if (!Acked(s) || !Approve || !slipWanted) continue;
                         string[] lines = Slip(cents);
+                        Thread.Sleep(SlipPause);
                         for (int i = 0; i < lines.Length; i++)
                         {
                             string text = lines[i].PadRight(24) + (i == lines.Length - 1 ? "\x1b" : "");

@@ -176,14 +176,14 @@ namespace PosManager
                               for (int i = 1; i <= 5; i++)
                               {
                                   receiving(new TimeSpan(0, 0, 3), out resRecv);
-                                  ticket += resRecv;
 
                                   // A timed-out read is not acknowledged.
-                                  if (ticket.Contains("0E01TIME OUT OPERAZIONE"))
+                                  if (resRecv.Contains("0E01TIME OUT OPERAZIONE"))
                                   {
                                       Logger.Error("Receiving Ticket failed");
                                       continue;
                                   }
+                                  ticket += resRecv;
 
                                   _serverStream.Write(messageAck, 0, messLenghtAck);
                                   if (Regex.Replace(ticket, @"\u0003.", "", RegexOptions.Singleline).Contains("\x1b"))
@@ -252,6 +252,8 @@ namespace PosManager
         {
             try
             {
+                _serverStream?.Close();
+                _clientSocket?.Close();
                 _clientSocket = new TcpClient();
                 _clientSocket.Connect(_ipPos, _portPos);
                 return true;
@@ -307,11 +309,26 @@ namespace PosManager
             }
             while (_clientSocket.Available <= 0);
 
-            // Reads only what has arrived so far, so one reply may come split over calls or merged
-            // with the next.
+            // Reads what has arrived so far, so one reply may come merged with the next.
             var responseBytesReceived = new byte[_clientSocket.Available - 1 + 1];
             _serverStream.Read(responseBytesReceived, 0, responseBytesReceived.Length);
             res = Encoding.ASCII.GetString(responseBytesReceived);
+
+            // Keeps reading until the frame's ETX and check byte have arrived or the wait runs out.
+            while (res.Contains("\u0002") && !frameComplete(res) && DateTime.Now - st <= timeout)
+            {
+                if (_clientSocket.Available <= 0)
+                    continue;
+                var moreBytes = new byte[_clientSocket.Available];
+                var read = _serverStream.Read(moreBytes, 0, moreBytes.Length);
+                res += Encoding.ASCII.GetString(moreBytes, 0, read);
+            }
+        }
+
+        private static bool frameComplete(string res)
+        {
+            var etx = res.IndexOf('\u0003', res.IndexOf('\u0002'));
+            return etx >= 0 && etx < res.Length - 1;
         }
 
         /// <summary>
