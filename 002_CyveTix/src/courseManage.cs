@@ -102,7 +102,8 @@ namespace CyveTix
             }
             catch (Exception e1)
             {
-                e1.GetBaseException();
+                MessageBox.Show(e1.GetBaseException().ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
             }
             return result;
         }
@@ -568,7 +569,10 @@ namespace CyveTix
                 sql += " where course_id =" + curNode.Parent.Name + " and course_group_id = " + curNode.Name;
                 values = new object[] { this.textBox_name.Text, this.comboBox_unit.Text, this.textBox_des.Text };
             }
-            getTableWithParameters(sql, values);
+            if (getTableWithParameters(sql, values) == null)
+            {
+                return -1;
+            }
             if(curNode.Name != this.textBox_id.Text)
             {
                 curNode.Name = this.textBox_id.Text;
@@ -975,6 +979,10 @@ namespace CyveTix
                 " or t1.item_name1 like ? " +
                 " or t1.item_name2 like ? ",
                 keyword, keyword, keyword, keyword, keyword);
+            if (query == null)
+            {
+                return;
+            }
             for (int j = 0; j < query.Rows.Count; j++)
             {
                 string addItemName = query.Rows[j]["item_id"].ToString();
