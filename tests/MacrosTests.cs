@@ -21,6 +21,11 @@ namespace Tests
                 Assert.Equal(new[] { "5-TAX", "7-ROUND", "9-LOGO" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal("8", Ui.Find<TextBox>(form, "textBox_value").Text);
 
+                // Names and remarks match whatever their case: "cents" is 7-ROUND's remark.
+                Ui.Find<TextBox>(form, "textBox_query").Text = "CENTS";
+                Ui.Find<Button>(form, "button_query").PerformClick();
+                Assert.Equal("7-ROUND", tree.SelectedNode.Text);
+
                 Ui.Find<TextBox>(form, "textBox_query").Text = "round";
                 Ui.Find<Button>(form, "button_query").PerformClick();
                 Assert.Equal("7-ROUND", tree.SelectedNode.Text);

@@ -497,9 +497,9 @@ namespace CyveTix
             int BeginIndex = gsIndex + 1;
             for (int i = BeginIndex; i < treeView1.Nodes.Count; i++)
             {
-                // The search text is upper-cased and Contains compares case-sensitively, so only
-                // upper-case text in a label or Tag will match.
-                if (treeView1.Nodes[i].Text.Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[i].Tag).Contains(str.ToUpper()))
+                // The search text, label and Tag are all upper-cased before Contains, so the match
+                // ignores case.
+                if (treeView1.Nodes[i].Text.ToUpper().Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[i].Tag).ToUpper().Contains(str.ToUpper()))
                 {
                     return treeView1.Nodes[i];
                 }
@@ -508,7 +508,7 @@ namespace CyveTix
             // found again.
             for (int i = 0; i <= gsIndex; i++)
             {
-                if (treeView1.Nodes[i].Text.Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[i].Tag).Contains(str.ToUpper()))
+                if (treeView1.Nodes[i].Text.ToUpper().Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[i].Tag).ToUpper().Contains(str.ToUpper()))
                 {
                     return treeView1.Nodes[i];
                 }
