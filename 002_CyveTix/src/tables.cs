@@ -723,7 +723,7 @@ namespace CyveTix
 
             if (OldId != newName)
             {
-                if (curNode.Level == 1)
+                if (node.Level == 1)
                 {
                     strSql = "select * from tables where table_id=";
                     strSql += (newName);
@@ -748,7 +748,7 @@ namespace CyveTix
                 }
             }
 
-            if (curNode.Level == 1)
+            if (node.Level == 1)
             {
                 strSql = "update tables set table_id=" + (newName);
                 strSql += ",table_name= '" + common.DbFormatStr((strName));
