@@ -469,6 +469,8 @@ namespace CyveTix
             {
                 MessageBox.Show(e2.ToString(), LanguageResources.login_note, MessageBoxButtons.OK,
                 MessageBoxIcon.Warning);
+                e.CancelEdit = true;
+                return;
             }
             // Rows in ticket_relation follow the ticket to its new id.
             database.getTableFromSql("update ticket_relation"
