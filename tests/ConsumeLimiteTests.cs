@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -59,6 +60,29 @@ namespace Tests
             Assert.Equal(new[] { "-1", "3" }, Db.Rows("select consumption_limit from tables order by consumption_limit"));
             Assert.Equal(new[] { "-1", "3" }, Db.Rows("select consumption_limit from rvc_center order by consumption_limit"));
             Assert.Equal(new[] { "The name cannot be empty.", "Are you sure you want to delete it?" }, shown.Distinct());
+        }
+
+        [Fact]
+        public void AFractionalAmountKeepsItsValueWhereTheCultureWritesADecimalComma()
+        {
+            Db.Exec("delete from consumption_limit");
+            Db.Exec("insert into consumption_limit values (1, 'Hall', 1, 50), (3, 'Terrace', 2, 12.5)");
+            Ui.OpenFromTab<CyveTix.consumeLimite>(1, "Minimum Charge", form =>
+            {
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    TreeView tree = Ui.Find<TreeView>(form, "treeView1");
+                    tree.SelectedNode = tree.Nodes[1];
+                    Ui.Find<Button>(form, "button_save").PerformClick();
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = culture;
+                }
+            });
+            Assert.Equal(new[] { "50.00", "12.50" }, Db.Rows("select limit_amount from consumption_limit order by consumption_limit_id"));
         }
     }
 }

@@ -244,7 +244,7 @@ namespace CyveTix
             dataGridView1.Rows[index].Cells["week"].Value = week.TrimStart(',');
             dataGridView1.Rows[index].Cells["time"].Value = row["from_time"].ToString() + "-" + row["to_time"].ToString();
             dataGridView1.Rows[index].Cells["place"].Value = row["rvc_class_name"].ToString();
-            dataGridView1.Rows[index].Cells["price"].Value = row["price"].ToString();
+            dataGridView1.Rows[index].Cells["price"].Value = Convert.ToString(row["price"], CultureInfo.InvariantCulture);
             dataGridView1.Rows[index].Cells["ori_price"].Value = row["price_1"].ToString();
             int eatType = 0;
             string sEatType = "";
@@ -317,7 +317,7 @@ namespace CyveTix
             label_item_selected.Text = row["item_name1"].ToString();
             dateTimePicker1.Text = row["from_time"].ToString();
             dateTimePicker2.Text = row["to_time"].ToString();
-            textBox_price.Text = row["price"].ToString();
+            textBox_price.Text = Convert.ToString(row["price"], CultureInfo.InvariantCulture);
             // If place_class is empty, the combo is cleared to -1, which matches no place class.
             if(!string.IsNullOrEmpty(row["place_class"].ToString()))
                 comboBox_placeClass.SelectedValue = int.Parse(row["place_class"].ToString());

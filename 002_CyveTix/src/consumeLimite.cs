@@ -599,7 +599,7 @@ namespace CyveTix
                 }
                 else
                 {
-                    textBox_amount.Text = temp_table.Rows[0]["limit_amount"].ToString();
+                    textBox_amount.Text = Convert.ToString(temp_table.Rows[0]["limit_amount"], CultureInfo.InvariantCulture);
                 }
             }
         }
