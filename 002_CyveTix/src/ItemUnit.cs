@@ -164,7 +164,6 @@ namespace CyveTix
 			curNode = e.Node;
 
 			this.label_fullpath.Text = e.Node.FullPath;
-            string subID = e.Node.Name;
 			this.textBox_id.Text = e.Node.Name;
 
             string subName = e.Node.Text;
@@ -174,7 +173,7 @@ namespace CyveTix
 
             this.textBox_name.Text = subName;
 
-			DataTable ItemJoin = database.getTableFromSql("select * from item_unit where unit_id=" + curNode.Name);
+			DataTable unitRows = database.getTableFromSql("select * from item_unit where unit_id=" + curNode.Name);
 		}
 
         private void treeView1_MouseClick(object sender, MouseEventArgs e)
@@ -201,18 +200,18 @@ namespace CyveTix
 
 			// If the selected node is missing or its name does not parse, 1 is passed to getId as
 			// the starting value.
-			int k = 1; // unit
+			int startId = 1; // unit
 
 			try
 			{
-				k = Convert.ToInt32(curNode.Name);
+				startId = Convert.ToInt32(curNode.Name);
 			}
 			catch (Exception ex)
 			{
 				ex.GetBaseException();
 			}
 
-			int newNodeId = database.getId("item_unit", "unit_id", k);
+			int newNodeId = database.getId("item_unit", "unit_id", startId);
 
 			// getId returns -1 when it cannot give an ID, and then nothing is inserted or added to
 			// the tree.
@@ -354,10 +353,9 @@ namespace CyveTix
 			//id name
 			if (oldId != newid)
 			{
-				DataTable dtId = new DataTable();
-				DataTable dtId2 = database.getTableFromSql("select * from item_unit where unit_id=" + newid);
+				DataTable dtId = database.getTableFromSql("select * from item_unit where unit_id=" + newid);
 
-				if (dtId2.Rows.Count > 0)
+				if (dtId.Rows.Count > 0)
 				{
 					MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return -1;
@@ -417,7 +415,7 @@ namespace CyveTix
 					//先截取编号
 					newid = e.Label.Substring(0, e.Label.IndexOf("-"));
 					//检查其正确性
-					int kk1 = Convert.ToInt32(newid);
+					int parsedId = Convert.ToInt32(newid);
 				}
 				else
 				{
@@ -457,10 +455,9 @@ namespace CyveTix
 			//id 
 			if (oldId != newid)
 			{
-				DataTable dtId = new DataTable();
-				DataTable dtId2=database.getTableFromSql("select * from item_unit where unit_id="+newid);
+				DataTable dtId=database.getTableFromSql("select * from item_unit where unit_id="+newid);
 
-				if (dtId2.Rows.Count > 0)
+				if (dtId.Rows.Count > 0)
 				{
 					MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					e.CancelEdit = true;
@@ -496,7 +493,7 @@ namespace CyveTix
 		}
 
         //Handle Return key Action
-        private void reportMain_KeyDown(object sender, KeyEventArgs e)
+        private void ItemUnit_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter moves focus to the next control. KeyPreview is set, so the form gets the key
             // before the focused control does.
@@ -755,7 +752,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "ItemUnit";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.reportMain_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ItemUnit_KeyDown);
             this.contextMenuOfTv.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
