@@ -201,8 +201,8 @@ namespace CyveTix.KIOSK
             if (m_main_kiosk > 0)
             {
                 // Non-numeric priority text passes through Convert2Int before it reaches the SQL.
-                database.getTableFromSql("update kiosk_item_main_group set kiosk_priority=" + (common.Convert2Int(textBox_priority.Text))
-                + ",kiosk_hide=" + (common.Convert2Bit(checkBox_main_hide.Checked))
+                database.getTableFromSql("update kiosk_item_main_group set kiosk_priority=" + common.Convert2Int(textBox_priority.Text)
+                + ",kiosk_hide=" + common.Convert2Bit(checkBox_main_hide.Checked)
                 + " where main_group_id=" + curNode.Name);
             }
             else
@@ -248,24 +248,24 @@ namespace CyveTix.KIOSK
         }
         private void pictureBox_slu_Click(PictureBox pic, int slu_id)
         {
-            string s = pictureBox_Click(pic);
-            if (!string.IsNullOrEmpty(s))
+            string iconPath = pictureBox_Click(pic);
+            if (!string.IsNullOrEmpty(iconPath))
             {
                 // The icon is stored immediately, without waiting for Save or a node switch.
-                database.getTableFromSql("update descriptors_menu_item_slu set icon='" + common.DbFormatStr(s) + "'"
+                database.getTableFromSql("update descriptors_menu_item_slu set icon='" + common.DbFormatStr(iconPath) + "'"
                     + " where dmi_slu_id=" + slu_id);
 
             }
         }
         private void pictureBox_main_Click(object sender, EventArgs e)
         {
-            string s = pictureBox_Click(pictureBox_main);
-            if (!string.IsNullOrEmpty(s))
+            string iconPath = pictureBox_Click(pictureBox_main);
+            if (!string.IsNullOrEmpty(iconPath))
             {
                 string sql = "";
                 if (m_main_kiosk > 0)
                 {
-                    sql += "update kiosk_item_main_group set icon='" + common.DbFormatStr(s) + "'";
+                    sql += "update kiosk_item_main_group set icon='" + common.DbFormatStr(iconPath) + "'";
                     sql += " where main_group_id=" + curNode.Name;
                 }
                 else
@@ -273,7 +273,7 @@ namespace CyveTix.KIOSK
                     // The insert sets only the group id and icon. Priority and the hide flag are
                     // filled in by the update on the next save, because m_main_kiosk is set below.
                     sql += "insert into kiosk_item_main_group (main_group_id,icon) values ";
-                    sql += "(" + curNode.Name + ",'" + common.DbFormatStr(s) + "')";
+                    sql += "(" + curNode.Name + ",'" + common.DbFormatStr(iconPath) + "')";
                 }
                 database.getTableFromSql(sql);
                 m_main_kiosk = common.Convert2Int(curNode.Name);
