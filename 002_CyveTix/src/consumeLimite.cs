@@ -380,7 +380,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "consumeLimite";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.itemClass_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.consumeLimite_KeyDown);
             this.groupBox_type.ResumeLayout(false);
             this.groupBox_type.PerformLayout();
             this.groupBox_info.ResumeLayout(false);
@@ -559,12 +559,10 @@ namespace CyveTix
 
             label_fullpath.Text = e.Node.FullPath;
             textBox_id.Text = e.Node.Name;
-            string t = e.Node.Text;
             // Node text is always "<id>-<name>", so skipping the id plus one character for the
             // dash leaves the name. Example: Name "12", Text "12-Lunch" gives "Lunch". A node
             // whose text lacks that prefix would make Substring throw.
-            t = t.Substring(e.Node.Name.Length + 1);
-            textBox_name.Text = t;
+            textBox_name.Text = e.Node.Text.Substring(e.Node.Name.Length + 1);
 
             //点击数据库的某一项才显示
             DataTable temp_table = database.getTableFromSql("select * from consumption_limit where consumption_limit_id=" + curNode.Name);
@@ -627,7 +625,7 @@ namespace CyveTix
         {
             this.ActiveControl = label_id;
             //获取当前节点
-            TreeNode parentNode = treeView1.SelectedNode;
+            TreeNode selectedNode = treeView1.SelectedNode;
 
             string strsql = "";
             OdbcConnection odbcConnection = database.openConnection();
@@ -636,7 +634,7 @@ namespace CyveTix
             {
                 // The selected node's id is the starting point for finding a free id; with no
                 // selection or a non-numeric name the search starts from 1.
-                n = Convert.ToInt32(parentNode.Name);
+                n = Convert.ToInt32(selectedNode.Name);
             }
             catch (Exception e2)
             {
@@ -840,8 +838,8 @@ namespace CyveTix
         /// </summary>
         private void treeView1_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
-            TreeNode curnode = e.Node;
-            string oldID = curnode.Name;
+            TreeNode editedNode = e.Node;
+            string oldID = editedNode.Name;
 
             if (e.Label != null)
             {
@@ -881,7 +879,7 @@ namespace CyveTix
             }
 
             // No change, so nothing needs to be written.
-            if (e.Label == curnode.Text)
+            if (e.Label == editedNode.Text)
             {
                 return;
             }
@@ -904,8 +902,7 @@ namespace CyveTix
             // A new id is rejected if another rule already has it, so ids stay unique.
             if (oldID != strID)
             {
-                DataTable oldtable = new DataTable();
-                oldtable = database.getTableFromSql("select * from consumption_limit where consumption_limit_id=" + strID);
+                DataTable oldtable = database.getTableFromSql("select * from consumption_limit where consumption_limit_id=" + strID);
                 if (oldtable.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -923,14 +920,14 @@ namespace CyveTix
             sql = "update rvc_center set consumption_limit=" + strID + " where consumption_limit=" + oldID;
             database.getTableFromSql(sql);
 
-            curnode.Name = strID;
-            curnode.Text = curnode.Name + "-" + strName;
+            editedNode.Name = strID;
+            editedNode.Text = editedNode.Name + "-" + strName;
             textBox_id.Text = strID;
             textBox_name.Text = strName;
-            treeView1.SelectedNode = curnode;
+            treeView1.SelectedNode = editedNode;
             // curNode follows the edited node so that a later save updates the row under its new
             // id.
-            curNode = curnode;
+            curNode = editedNode;
             e.Node.EndEdit(false);
             label_fullpath.Text = curNode.FullPath;
         }
@@ -942,7 +939,7 @@ namespace CyveTix
         {
         }
 
-        private void itemClass_KeyDown(object sender, KeyEventArgs e)
+        private void consumeLimite_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData.Equals(Keys.Return))
             {
