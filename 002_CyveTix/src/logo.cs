@@ -19,7 +19,7 @@ namespace CyveTix
         private Panel panel1;
         private PictureBox pictureBox_img1;
         private string prefix = "http:";
-        private string prefix2 = "https:";
+        private string httpsPrefix = "https:";
         private TextBox textBox_img1_url;
         private string suffix = "";
 
@@ -164,7 +164,7 @@ namespace CyveTix
             // The stored address has no scheme: save strips "http:" and "https:", and the
             // constructor adds "http:" back. The textbox holds the full address, and the picture
             // handler receives it.
-            string text = this.textBox_img1_url.Text.Replace(this.prefix, "").Replace(this.prefix2, "");
+            string text = this.textBox_img1_url.Text.Replace(this.prefix, "").Replace(this.httpsPrefix, "");
             string str = "update restaurant_takeout_info set ";
             // An empty textbox, after Clear or with no picture ever set, writes an empty string
             // rather than NULL.

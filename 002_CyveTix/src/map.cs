@@ -113,8 +113,7 @@ namespace CyveTix
             }            
             if (!string.IsNullOrEmpty(longitude) && !string.IsNullOrEmpty(latitude)){
                 pictureBox1.WaitOnLoad = false;
-                string url = GetUrl();
-                pictureBox1.LoadAsync(url);
+                pictureBox1.LoadAsync(GetUrl());
             }
             if (database.isChineseVersion()){
                 dt = database.getTableFromSql("SELECT `area_id` , `name` FROM `baidu_region` order by convert(name using gbk) asc;");
@@ -258,24 +257,21 @@ namespace CyveTix
             // manual edits show up after saving.
             latitude = textBox_latitude.Text;
             longitude = textBox_longitude.Text;
-            String url = GetUrl();
-            pictureBox1.LoadAsync(url);
+            pictureBox1.LoadAsync(GetUrl());
         }
         private String GetUrl()
         {
             if (database.isChineseVersion())
             {
                 // Baidu's center and markers take longitude first.
-                String url = String.Format("http://api.map.baidu.com/staticimage/v2?ak={0}&center={1},{2}&width={3}&height={4}&zoom=18&markers={1},{2}",
+                return String.Format("http://api.map.baidu.com/staticimage/v2?ak={0}&center={1},{2}&width={3}&height={4}&zoom=18&markers={1},{2}",
                 google_map_key, longitude, latitude, pictureBox1.Width, pictureBox1.Height);
-                return url;
             }
             else
             {
                 // Google's center and markers take latitude first. The image size follows the
                 // picture box, so a 700x443 box requests size=700x443.
-                String url = String.Format("https://maps.googleapis.com/maps/api/staticmap?center={0},{1}&size={5}x{6}&zoom=17&maptype=roadmap&markers=color:red%7Clabel:O%7C{2},{3}&key={4}", latitude, longitude, latitude, longitude, google_map_key, pictureBox1.Width, pictureBox1.Height);
-                return url;
+                return String.Format("https://maps.googleapis.com/maps/api/staticmap?center={0},{1}&size={5}x{6}&zoom=17&maptype=roadmap&markers=color:red%7Clabel:O%7C{2},{3}&key={4}", latitude, longitude, latitude, longitude, google_map_key, pictureBox1.Width, pictureBox1.Height);
             }
         }
 	}

@@ -19,8 +19,7 @@ namespace CyveTix.online_ordering_panels
             InitializeComponent();
             label_description.Text = LanguageResources.oo_description + LanguageResources.oos_label_description;
             string sql = "select * from restaurant_takeout_info limit 1";
-            DataTable dt = new DataTable();
-            dt = database.getTableFromSql(sql);
+            DataTable dt = database.getTableFromSql(sql);
             // With no stored row the box stays empty, and a later save changes nothing because the
             // update matches no rows.
             if(dt.Rows.Count > 0)
@@ -36,7 +35,7 @@ namespace CyveTix.online_ordering_panels
             string sql = "update restaurant_takeout_info set " +
             " description='" + richTextBox_description.Text.Replace("'", "''") + "'";
 
-            DataTable dt = database.getTableFromSql(sql);
+            database.getTableFromSql(sql);
         }
 
         protected override void Dispose(bool disposing)

@@ -62,7 +62,7 @@ namespace CyveTix.online_ordering_panels
         /// Only save uses this, so an address that came back from an upload with "https:" is stored
         /// without any scheme as well.
         /// </summary>
-        private String prefix2 = "https:";
+        private String httpsPrefix = "https:";
         /// <summary>
         /// Fills the panel from the first row of restaurant_takeout_info. If the table has no rows,
         /// every picture and link box stays empty.
@@ -76,9 +76,7 @@ namespace CyveTix.online_ordering_panels
 
             //获取餐厅主图
             String sql = "select * from restaurant_takeout_info limit 1";
-            DataTable record = new DataTable();
-            // The new DataTable above is dropped as soon as this result is assigned.
-            record = database.getTableFromSql(sql);
+            DataTable record = database.getTableFromSql(sql);
             if (record.Rows.Count > 0)
             {
                 //主图相关设置
@@ -222,8 +220,8 @@ namespace CyveTix.online_ordering_panels
         //保存
         public void save(Object sender, EventArgs e)
         {
-            String img1 = textBox_img1_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img2 = textBox_img2_url.Text.Replace(prefix, "").Replace(prefix2, "");
+            String img1 = textBox_img1_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img2 = textBox_img2_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
 
             // img1 comes first with no comma in front. Every later column starts with ",", so img1
             // must stay the first assignment.
@@ -250,12 +248,12 @@ namespace CyveTix.online_ordering_panels
             }
 
             //图片
-            String img3 = textBox_img3_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img4 = textBox_img4_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img5 = textBox_img5_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img6 = textBox_img6_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img7 = textBox_img7_url.Text.Replace(prefix, "").Replace(prefix2, "");
-            String img8 = textBox_img8_url.Text.Replace(prefix, "").Replace(prefix2, "");
+            String img3 = textBox_img3_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img4 = textBox_img4_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img5 = textBox_img5_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img6 = textBox_img6_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img7 = textBox_img7_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
+            String img8 = textBox_img8_url.Text.Replace(prefix, "").Replace(httpsPrefix, "");
             if (string.IsNullOrEmpty(img3))
             {
                 sql += ",img3 = ''";
