@@ -28,7 +28,7 @@ namespace CyveTix.main_panels
         /// Starts as "1" and is replaced by CheckSlu whenever a link falls back to the first stored
         /// main group.
         /// </summary>
-        private string defautlMainId = "1";
+        private string defaultMainId = "1";
 
         public importMenuitem()
         {
@@ -148,12 +148,12 @@ namespace CyveTix.main_panels
                     database.getTableFromSql(strGet);
                     return;
                 }
-                // As a side effect, defautlMainId is overwritten with the id of the main group the
+                // As a side effect, defaultMainId is overwritten with the id of the main group the
                 // link fell back to.
-                defautlMainId = dtCheck.Rows[0][0].ToString();
+                defaultMainId = dtCheck.Rows[0][0].ToString();
                 string mainName = dtCheck.Rows[0][1].ToString();
                 strGet = "insert into item_main_group(main_group_id,main_group_name,second_group_id)";
-                strGet += " values(" + defautlMainId + ",'" + common.DbFormatStr(mainName) + "'," + sluId + ")";
+                strGet += " values(" + defaultMainId + ",'" + common.DbFormatStr(mainName) + "'," + sluId + ")";
                 database.getTableFromSql(strGet);
             }
         }
@@ -161,7 +161,7 @@ namespace CyveTix.main_panels
 
         //=====================================================
         //4.获取关键表格名
-        private string GetString(int type, string[] names)
+        private string FindSheetName(int type, string[] names)
         {
             // Finds the sheet for a kind: 1 dishes, 2 secondary menus, 3 main menus, 4 condiments,
             // 5 condiment groups. It matches either the Chinese or the English name as a substring
@@ -169,47 +169,47 @@ namespace CyveTix.main_panels
             // other match, or an empty string if nothing matches. For any other type both search
             // strings stay empty, and Contains("") matches every name. "Condiment_Groups" does not
             // contain "Condiments", so kinds 4 and 5 never match the same sheet.
-            string str = "";
-            string strEN = "";
-            string findType = "";
+            string keyword = "";
+            string keywordEN = "";
+            string lastMatch = "";
             //1菜品2二级3一级4调味品项5调味品组
             if (type == 1)
             {
-                str = "菜品";
-                strEN = "Menu_Item";
+                keyword = "菜品";
+                keywordEN = "Menu_Item";
             }
             else if (type == 2)
             {
-                str = "二级";
-                strEN = "Secondary_Menu";
+                keyword = "二级";
+                keywordEN = "Secondary_Menu";
             }
             else if (type == 3)
             {
-                str = "一级";
-                strEN = "Main_Menu";
+                keyword = "一级";
+                keywordEN = "Main_Menu";
             }
             else if (type == 4)
             {
-                str = "调味品项";
-                strEN = "Condiments";
+                keyword = "调味品项";
+                keywordEN = "Condiments";
             }
             else if (type == 5)
             {
-                str = "调味品组";
-                strEN = "Condiment_Groups";
+                keyword = "调味品组";
+                keywordEN = "Condiment_Groups";
             }
             for (int i = 0; i < names.Length; i++)
             {
-                if (names[i].Contains(str) || names[i].Contains(strEN))
+                if (names[i].Contains(keyword) || names[i].Contains(keywordEN))
                 {
                     if (names[i].EndsWith("$"))
                     {
                         return names[i];
                     }
-                    findType = names[i];
+                    lastMatch = names[i];
                 }
             }
-            return findType;
+            return lastMatch;
         }
 
         //5.分表查询
@@ -243,7 +243,7 @@ namespace CyveTix.main_panels
             for (int a = 0; a < dtSheetName.Rows.Count; a++)
             {
                 arrySheet[a] = dtSheetName.Rows[a]["TABLE_NAME"].ToString();
-                // Names ending in "_" are blanked so GetString can never pick them. They still
+                // Names ending in "_" are blanked so FindSheetName can never pick them. They still
                 // take a slot in the positional fallback below.
                 if (arrySheet[a].EndsWith("_"))
                 {
@@ -252,7 +252,7 @@ namespace CyveTix.main_panels
             }
             // Only the last three sheet names the provider lists are used as fallbacks, taken in
             // reverse: index 0 is read as dishes, 1 as secondary menus and 2 as main menus. Any
-            // sheet that GetString finds by name below replaces its fallback. A slot blanked above
+            // sheet that FindSheetName finds by name below replaces its fallback. A slot blanked above
             // turns its query into "[A:IU]", which fails in Fill and is shown to the user.
             Array.Reverse(arrySheet, 0, arrySheet.Length);
             //2.查询出各种表格
@@ -261,20 +261,20 @@ namespace CyveTix.main_panels
             // name already ends in "$", giving for example [Menu_Item$A:IU].
             string sql_secondary_menu = "SELECT * FROM [" + arrySheet[1] + "A:IU]";
             string sql_main_menu = "SELECT * FROM [" + arrySheet[2] + "A:IU]";
-            string typeTest = GetString(1, arrySheet);
-            if (typeTest.Length > 0)
+            string sheetName = FindSheetName(1, arrySheet);
+            if (sheetName.Length > 0)
             {
-                sql_menu_item = "SELECT * FROM [" + typeTest + "A:IU]";
+                sql_menu_item = "SELECT * FROM [" + sheetName + "A:IU]";
             }
-            typeTest = GetString(2, arrySheet);
-            if (typeTest.Length > 0)
+            sheetName = FindSheetName(2, arrySheet);
+            if (sheetName.Length > 0)
             {
-                sql_secondary_menu = "SELECT * FROM [" + typeTest + "A:IU]";
+                sql_secondary_menu = "SELECT * FROM [" + sheetName + "A:IU]";
             }
-            typeTest = GetString(3, arrySheet);
-            if (typeTest.Length > 0)
+            sheetName = FindSheetName(3, arrySheet);
+            if (sheetName.Length > 0)
             {
-                sql_main_menu = "SELECT * FROM [" + typeTest + "A:IU]";
+                sql_main_menu = "SELECT * FROM [" + sheetName + "A:IU]";
             }
             OleDbDataAdapter Menu_Item = new OleDbDataAdapter(sql_menu_item, myConn),
                 Secondary_Menu = new OleDbDataAdapter(sql_secondary_menu, myConn),
@@ -526,16 +526,16 @@ namespace CyveTix.main_panels
                         int class_id = 6;
                         int isTimePrice = 0;
                         int pricePerMinute = 60;
-                        float takeoutPrice1 = 0;
-                        // Column 22 is stored as commission_value, not as a takeout price; the
-                        // export writes it back under that header. The defaults here (class_id 6,
+                        float commissionValue = 0;
+                        // Column 22 is stored as commission_value; the export writes it back
+                        // under that header. The defaults here (class_id 6,
                         // price_per_minute 60) apply only when the column is missing. A present
                         // but blank cell parses to 0.
                         try
                         {
                             slu_priority = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][20].ToString());
                             commission_type = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][21].ToString());
-                            takeoutPrice1 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][22].ToString());
+                            commissionValue = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][22].ToString());
                             class_id = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][23].ToString());
                             isTimePrice = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][24].ToString());
                             pricePerMinute = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][25].ToString());
@@ -548,14 +548,14 @@ namespace CyveTix.main_panels
                         // only when columns 26 to 30 are absent. Reading stops at the first
                         // missing column, so earlier columns keep what was read and later ones
                         // keep their defaults.
-                        float takeoutPrice2 = price, takeoutPrice3 = price2, takeoutPrice4 = price3, takeoutPrice5 = price4, takeoutPrice6 = price5;
+                        float takeoutPrice1 = price, takeoutPrice2 = price2, takeoutPrice3 = price3, takeoutPrice4 = price4, takeoutPrice5 = price5;
                         try
                         {
-                            takeoutPrice2 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][26].ToString());
-                            takeoutPrice3 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][27].ToString());
-                            takeoutPrice4 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][28].ToString());
-                            takeoutPrice5 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][29].ToString());
-                            takeoutPrice6 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][30].ToString());
+                            takeoutPrice1 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][26].ToString());
+                            takeoutPrice2 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][27].ToString());
+                            takeoutPrice3 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][28].ToString());
+                            takeoutPrice4 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][29].ToString());
+                            takeoutPrice5 = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][30].ToString());
                         }
                         catch (Exception er)
                         {
@@ -563,16 +563,16 @@ namespace CyveTix.main_panels
                         }
 
                         string menuItemTakeout_desr = "";
-                        string menuItemTakeout_enableTakeout = "";
-                        string menuItemTakeout_enableEatIn = "";
-                        string menuItemTakeout_enableSales = "";
-                        string menuItemTakeout_boxFee = "";
+                        string menuItemTakeout_imgUrl = "";
+                        string menuItemTakeout_imgUrl2 = "";
+                        string menuItemTakeout_imgUrl3 = "";
+                        string menuItemTakeout_imgUrl4 = "";
 
-                        float menuItemTakeout_takeoutIndex = 0;
-                        int menuItemTakeout_imgUrl = 1;
-                        int menuItemTakeout_imgUrl2 = 1;
-                        int menuItemTakeout_imgUrl3 = 1;
-                        int menuItemTakeout_imgUrl4 = 100;
+                        float menuItemTakeout_boxFee = 0;
+                        int menuItemTakeout_enableTakeout = 1;
+                        int menuItemTakeout_enableEatIn = 1;
+                        int menuItemTakeout_enableSales = 1;
+                        int menuItemTakeout_takeoutIndex = 100;
                         string takeoutString = "";
                         // This row is built even when the sheet has no takeout columns, so every
                         // imported dish gets a menu_item_takeout row with the defaults above.
@@ -586,48 +586,44 @@ namespace CyveTix.main_panels
 
                                 try
                                 {
-                                    menuItemTakeout_imgUrl = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][32].ToString());
-                                    menuItemTakeout_imgUrl2 = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][33].ToString());
-                                    menuItemTakeout_imgUrl3 = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][34].ToString());
-                                    menuItemTakeout_takeoutIndex = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][35].ToString());
-                                    menuItemTakeout_imgUrl4 = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][36].ToString());
+                                    menuItemTakeout_enableTakeout = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][32].ToString());
+                                    menuItemTakeout_enableEatIn = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][33].ToString());
+                                    menuItemTakeout_enableSales = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][34].ToString());
+                                    menuItemTakeout_boxFee = Convert2Float(Menu_Item_ds.Tables[0].Rows[j][35].ToString());
+                                    menuItemTakeout_takeoutIndex = Convert2Int(Menu_Item_ds.Tables[0].Rows[j][36].ToString());
                                 }
                                 catch (Exception er)
                                 {
                                     er.GetBaseException();
                                 }
 
-                                menuItemTakeout_enableTakeout = Menu_Item_ds.Tables[0].Rows[j][37].ToString();
-                                menuItemTakeout_enableEatIn = Menu_Item_ds.Tables[0].Rows[j][38].ToString();
-                                menuItemTakeout_enableSales = Menu_Item_ds.Tables[0].Rows[j][39].ToString();
-                                menuItemTakeout_boxFee = Menu_Item_ds.Tables[0].Rows[j][40].ToString();
+                                menuItemTakeout_imgUrl = Menu_Item_ds.Tables[0].Rows[j][37].ToString();
+                                menuItemTakeout_imgUrl2 = Menu_Item_ds.Tables[0].Rows[j][38].ToString();
+                                menuItemTakeout_imgUrl3 = Menu_Item_ds.Tables[0].Rows[j][39].ToString();
+                                menuItemTakeout_imgUrl4 = Menu_Item_ds.Tables[0].Rows[j][40].ToString();
                             }
                             catch (Exception er) { er.GetBaseException(); }
 
                             // By position, sheet columns 31 to 40 land in description,
                             // enable_takeout, enable_eatin, enable_sales, box_fee, takeout_index
                             // and img_url to img_url4. This is the column order the export writes.
-                            // The variable names do not follow that order: the value read as
-                            // menuItemTakeout_imgUrl goes into enable_takeout,
-                            // menuItemTakeout_takeoutIndex into box_fee, menuItemTakeout_imgUrl4
-                            // into takeout_index, and the enable and box-fee strings into the four
-                            // image columns. The defaults give enable_takeout, enable_eatin and
-                            // enable_sales 1, box_fee 0 and takeout_index 100.
+                            // The defaults give enable_takeout, enable_eatin and enable_sales 1,
+                            // box_fee 0 and takeout_index 100.
                             takeoutString += "replace into menu_item_takeout(";
                             takeoutString += "takeout_id,item_id,description,enable_takeout,enable_eatin,enable_sales,box_fee,takeout_index,img_url,img_url2,img_url3,img_url4";
                             takeoutString += ") values(";
                             takeoutString += itemid + ",";
                             takeoutString += itemid + ",";
                             takeoutString += "'" + common.DbFormatStr(menuItemTakeout_desr) + "',";
-                            takeoutString += menuItemTakeout_imgUrl + ",";
-                            takeoutString += menuItemTakeout_imgUrl2 + ",";
-                            takeoutString += menuItemTakeout_imgUrl3 + ",";
+                            takeoutString += menuItemTakeout_enableTakeout + ",";
+                            takeoutString += menuItemTakeout_enableEatIn + ",";
+                            takeoutString += menuItemTakeout_enableSales + ",";
+                            takeoutString += menuItemTakeout_boxFee + ",";
                             takeoutString += menuItemTakeout_takeoutIndex + ",";
-                            takeoutString += menuItemTakeout_imgUrl4 + ",";
-                            takeoutString += "'" + common.DbFormatStr(menuItemTakeout_enableTakeout) + "'";
-                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_enableEatIn) + "'";
-                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_enableSales) + "'";
-                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_boxFee) + "'";
+                            takeoutString += "'" + common.DbFormatStr(menuItemTakeout_imgUrl) + "'";
+                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_imgUrl2) + "'";
+                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_imgUrl3) + "'";
+                            takeoutString += ",'" + common.DbFormatStr(menuItemTakeout_imgUrl4) + "'";
                             takeoutString += ")";
                         }
                         catch (Exception er)
@@ -659,15 +655,15 @@ namespace CyveTix.main_panels
                         strMenuItem = strMenuItem + ",'" + vipPrice5 + "'";
                         strMenuItem = strMenuItem + "," + slu_priority;
                         strMenuItem = strMenuItem + "," + commission_type;
-                        strMenuItem = strMenuItem + "," + takeoutPrice1;
+                        strMenuItem = strMenuItem + "," + commissionValue;
                         strMenuItem = strMenuItem + "," + class_id;
                         strMenuItem = strMenuItem + "," + isTimePrice;
                         strMenuItem = strMenuItem + "," + pricePerMinute;
+                        strMenuItem = strMenuItem + ",'" + takeoutPrice1 + "'";
                         strMenuItem = strMenuItem + ",'" + takeoutPrice2 + "'";
                         strMenuItem = strMenuItem + ",'" + takeoutPrice3 + "'";
                         strMenuItem = strMenuItem + ",'" + takeoutPrice4 + "'";
                         strMenuItem = strMenuItem + ",'" + takeoutPrice5 + "'";
-                        strMenuItem = strMenuItem + ",'" + takeoutPrice6 + "'";
                         strMenuItem += ")";
 
                         DataSet dsMenuItem = new DataSet();
@@ -714,17 +710,17 @@ namespace CyveTix.main_panels
 
             //start  opration for Condiments
 
-            string typeCondimentsTest = GetString(4, arrySheet);
+            string condimentsSheet = FindSheetName(4, arrySheet);
             // Condiments are imported only when both condiment sheets are found by name. There is
             // no positional fallback for them.
-            string typeCondimentGroupsTest = GetString(5, arrySheet);
+            string condimentGroupsSheet = FindSheetName(5, arrySheet);
 
-            if (typeCondimentsTest.Length > 0 && typeCondimentGroupsTest.Length > 0)
+            if (condimentsSheet.Length > 0 && condimentGroupsSheet.Length > 0)
             {
                 List<int> condimentGroupAdded = new List<int>();
 
-                string sql_condiments = "SELECT * FROM [" + typeCondimentsTest + "A:IU]";
-                string sql_condiment_groups = "SELECT * FROM [" + typeCondimentGroupsTest + "A:IU]";
+                string sql_condiments = "SELECT * FROM [" + condimentsSheet + "A:IU]";
+                string sql_condiment_groups = "SELECT * FROM [" + condimentGroupsSheet + "A:IU]";
 
                 OleDbDataAdapter Condiments = new OleDbDataAdapter(sql_condiments, myConn);
                 OleDbDataAdapter Condiment_Groups = new OleDbDataAdapter(sql_condiment_groups, myConn);
@@ -877,7 +873,7 @@ namespace CyveTix.main_panels
                             er.GetBaseException();
                         }
                         #endregion
-                        string strComdimentId = dtCondiments.Rows[j][3].ToString();
+                        string condimentGroupName = dtCondiments.Rows[j][3].ToString();
 
                         // The group is matched by the name in column 1 of the Condiment Groups
                         // sheet, and only the first matching row is used. Its id is taken from
@@ -885,20 +881,20 @@ namespace CyveTix.main_panels
                         // absent.
                         for (int c = 0; c < Condiment_Groups_ds.Tables[0].Rows.Count; c++)
                         {
-                            if (Condiment_Groups_ds.Tables[0].Rows[c][1].ToString() == strComdimentId)
+                            if (Condiment_Groups_ds.Tables[0].Rows[c][1].ToString() == condimentGroupName)
                             {
                                 try
                                 {
-                                    int comidmentid = int.Parse(Condiment_Groups_ds.Tables[0].Rows[c][0].ToString());
+                                    int condimentGroupId = int.Parse(Condiment_Groups_ds.Tables[0].Rows[c][0].ToString());
 
                                     string strGet = "select * from condiment_membership where condiment_groups_id=";
-                                    strGet += comidmentid + " and menu_item_id=" + itemid;
+                                    strGet += condimentGroupId + " and menu_item_id=" + itemid;
                                     DataTable dtGet = database.getTableFromSql(strGet);
 
                                     if (dtGet.Rows.Count <= 0)
                                     {
                                         strGet = "insert into condiment_membership(condiment_groups_id,menu_item_id) values(";
-                                        strGet += comidmentid + "," + itemid + ")";
+                                        strGet += condimentGroupId + "," + itemid + ")";
                                         database.getTableFromSql(strGet);
 
                                     }
@@ -1092,36 +1088,35 @@ namespace CyveTix.main_panels
 
         private void button_export_Click(object sender, EventArgs e)
         {
-            SaveFileDialog openFile = new SaveFileDialog();
-            openFile.Filter = "Execl(*.xls)|*.xls";
-            openFile.FilterIndex = 0;
-            openFile.RestoreDirectory = true;
-            if (openFile.ShowDialog() == DialogResult.Cancel)
+            SaveFileDialog saveFile = new SaveFileDialog();
+            saveFile.Filter = "Execl(*.xls)|*.xls";
+            saveFile.FilterIndex = 0;
+            saveFile.RestoreDirectory = true;
+            if (saveFile.ShowDialog() == DialogResult.Cancel)
             {
                 return;
             }
-            string connstr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=""" + openFile.FileName + @""";Extended Properties=Excel 8.0";
+            string connstr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=""" + saveFile.FileName + @""";Extended Properties=Excel 8.0";
             try
             {
                 // The file is removed first so that each CREATE TABLE starts a fresh sheet in a
                 // new workbook.
-                if (File.Exists(openFile.FileName))
+                if (File.Exists(saveFile.FileName))
                 {
-                    File.Delete(openFile.FileName);
+                    File.Delete(saveFile.FileName);
                 }
                 using (OleDbConnection cn = new OleDbConnection(connstr))
                 {
                     cn.Open();
-                    OleDbCommand oleConn = new OleDbCommand();
-                    oleConn.Connection = cn;
+                    OleDbCommand oleCmd = new OleDbCommand();
+                    oleCmd.Connection = cn;
                     // Column order and sheet names match what the import reads: positions 0 to 40,
-                    // and the English names GetString looks for. An exported workbook can
+                    // and the English names FindSheetName looks for. An exported workbook can
                     // therefore be imported again. All columns are text.
-                    oleConn.CommandText = "CREATE TABLE [Menu_Item](ID text,Name text, SecondaryMenu text,Price1 text,Unit1 text,Price2 text,Unit2 text,Price3 text,Unit3 text,Price4 text,Unit4 text,Price5 text,Unit5 text,Name2 text,VIP_Price1 text,VIP_Price2 text,VIP_Price3 text,VIP_Price4 text,VIP_Price5 text,nlu text,slu_priority text,commission_type text,commission_value text,class_id text,is_time_price text,price_per_minute text,takeout_price_1 text,takeout_price_2 text,takeout_price_3 text,takeout_price_4 text,takeout_price_5 text,ta_description text,ta_enable_takeout text,ta_enable_eatin text,ta_enable_sales text,ta_box_fee text,ta_takeout_index text,ta_img_url text,ta_img_url2 text,ta_img_url3 text,ta_img_url4 text)";
-                    oleConn.ExecuteNonQuery();
+                    oleCmd.CommandText = "CREATE TABLE [Menu_Item](ID text,Name text, SecondaryMenu text,Price1 text,Unit1 text,Price2 text,Unit2 text,Price3 text,Unit3 text,Price4 text,Unit4 text,Price5 text,Unit5 text,Name2 text,VIP_Price1 text,VIP_Price2 text,VIP_Price3 text,VIP_Price4 text,VIP_Price5 text,nlu text,slu_priority text,commission_type text,commission_value text,class_id text,is_time_price text,price_per_minute text,takeout_price_1 text,takeout_price_2 text,takeout_price_3 text,takeout_price_4 text,takeout_price_5 text,ta_description text,ta_enable_takeout text,ta_enable_eatin text,ta_enable_sales text,ta_box_fee text,ta_takeout_index text,ta_img_url text,ta_img_url2 text,ta_img_url3 text,ta_img_url4 text)";
+                    oleCmd.ExecuteNonQuery();
                     string sql1 = "select menu_item.*,dmi_slu_name,menu_item_takeout.*  from menu_item LEFT JOIN descriptors_menu_item_slu ON slu_id=dmi_slu_id  LEFT JOIN menu_item_takeout  ON menu_item.item_id=menu_item_takeout.item_id where menu_item.item_type <> 1";
-                    DataTable dt1 = new DataTable();
-                    dt1 = database.getTableFromSql(sql1);
+                    DataTable dt1 = database.getTableFromSql(sql1);
                     OleDbCommand insertToTable1 = new OleDbCommand("INSERT INTO  [Menu_Item] VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)", cn);
                     for (int i = 0; i < dt1.Rows.Count; i++)
                     {
@@ -1169,13 +1164,12 @@ namespace CyveTix.main_panels
                         insertToTable1.Parameters.Add(new OleDbParameter("?", dt1.Rows[i]["img_url4"]));
                         insertToTable1.ExecuteNonQuery();
                     }
-                    oleConn.CommandText = "CREATE TABLE [Secondary_Menu](ID text,Name text,Main_Menu text, Name2 text)";
-                    oleConn.Connection = cn;
-                    oleConn.ExecuteNonQuery();
+                    oleCmd.CommandText = "CREATE TABLE [Secondary_Menu](ID text,Name text,Main_Menu text, Name2 text)";
+                    oleCmd.Connection = cn;
+                    oleCmd.ExecuteNonQuery();
                     // Only secondary menus with a link row are written. A secondary menu linked to
                     // two main groups appears twice.
                     string sql2 = "select * from descriptors_menu_item_slu,item_main_group where dmi_slu_id=second_group_id";
-                    dt1 = new DataTable();
                     dt1 = database.getTableFromSql(sql2);
                     insertToTable1 = new OleDbCommand("INSERT INTO  [Secondary_Menu] VALUES (?,?,?,?)", cn);
                     for (int i = 0; i < dt1.Rows.Count; i++)
@@ -1188,12 +1182,11 @@ namespace CyveTix.main_panels
                         insertToTable1.ExecuteNonQuery();
                     }
 
-                    oleConn.CommandText = "CREATE TABLE [Main_Menu](ID text,Name text,Name2 text)";
-                    oleConn.Connection = cn;
-                    oleConn.ExecuteNonQuery();
+                    oleCmd.CommandText = "CREATE TABLE [Main_Menu](ID text,Name text,Name2 text)";
+                    oleCmd.Connection = cn;
+                    oleCmd.ExecuteNonQuery();
                     // GROUP BY collapses the link rows, leaving one row per main group id.
                     string sql3 = "select * from item_main_group GROUP BY main_group_id";
-                    dt1 = new DataTable();
                     dt1 = database.getTableFromSql(sql3);
                     insertToTable1 = new OleDbCommand("INSERT INTO  [Main_Menu] VALUES (?,?,?)", cn);
                     for (int i = 0; i < dt1.Rows.Count; i++)
@@ -1204,9 +1197,9 @@ namespace CyveTix.main_panels
                         insertToTable1.Parameters.Add(new OleDbParameter("?", dt1.Rows[i]["main_group_name2"]));
                         insertToTable1.ExecuteNonQuery();
                     }
-                    oleConn.CommandText = "CREATE TABLE [Condiments](ID text,Name text,Name2 text, GroupName text,Price1 text,Unit1 text)";
-                    oleConn.Connection = cn;
-                    oleConn.ExecuteNonQuery();
+                    oleCmd.CommandText = "CREATE TABLE [Condiments](ID text,Name text,Name2 text, GroupName text,Price1 text,Unit1 text)";
+                    oleCmd.Connection = cn;
+                    oleCmd.ExecuteNonQuery();
                     // The inner join leaves out condiments without a group and writes one row per
                     // membership. A condiment in two groups appears twice and, on import, is
                     // linked once for each row.
@@ -1215,7 +1208,6 @@ namespace CyveTix.main_panels
                         + " WHERE item_type = 1 "
                         + " AND menu_item.item_id = condiment_membership.menu_item_id "
                         + " AND condiment_membership.condiment_groups_id = condiment_groups.scomdiment_groups_id ";
-                    dt1 = new DataTable();
                     dt1 = database.getTableFromSql(sql4);
                     insertToTable1 = new OleDbCommand("INSERT INTO  [Condiments] VALUES (?,?,?,?,?,?)", cn);
                     for (int i = 0; i < dt1.Rows.Count; i++)
@@ -1229,11 +1221,10 @@ namespace CyveTix.main_panels
                         insertToTable1.Parameters.Add(new OleDbParameter("?", dt1.Rows[i]["unit_1"]));
                         insertToTable1.ExecuteNonQuery();
                     }
-                    oleConn.CommandText = "CREATE TABLE [Condiment_Groups](ID text,Name text,Name2 text)";
-                    oleConn.Connection = cn;
-                    oleConn.ExecuteNonQuery();
+                    oleCmd.CommandText = "CREATE TABLE [Condiment_Groups](ID text,Name text,Name2 text)";
+                    oleCmd.Connection = cn;
+                    oleCmd.ExecuteNonQuery();
                     string sql5 = "select * from condiment_groups ";
-                    dt1 = new DataTable();
                     dt1 = database.getTableFromSql(sql5);
                     insertToTable1 = new OleDbCommand("INSERT INTO  [Condiment_Groups] VALUES (?,?,?)", cn);
                     for (int i = 0; i < dt1.Rows.Count; i++)
@@ -1247,7 +1238,7 @@ namespace CyveTix.main_panels
                     cn.Close();
                     MessageBox.Show(LanguageResources.exportitem_note_done);
                     // Opens the folder containing the exported file.
-                    common.ShellExecute(IntPtr.Zero, null, Path.GetDirectoryName(openFile.FileName), "", "", 1);
+                    common.ShellExecute(IntPtr.Zero, null, Path.GetDirectoryName(saveFile.FileName), "", "", 1);
                 }
 
             }
