@@ -80,15 +80,15 @@ namespace CyveTix.main_panels
             this.Controls.Add(ll_yyddz);
             CommandStrip ll_hsz = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_macros, ll_hsz_Click, new Point(555, 240));
             this.Controls.Add(ll_hsz);
-            int start_x = 240;
+            int start_y3 = 240;
             if (common.GetChainMode() == 0)
             {
-                start_x += 60;
-                CommandStrip ll_cpdr = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_importitem, ll_cpdr_Click, new Point(555, start_x));
+                start_y3 += 60;
+                CommandStrip ll_cpdr = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_importitem, ll_cpdr_Click, new Point(555, start_y3));
                 this.Controls.Add(ll_cpdr);
             }
-            start_x += 60;
-            CommandStrip ll_yysz = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_yysz, ll_yysz_Click, new Point(555, start_x));
+            start_y3 += 60;
+            CommandStrip ll_yysz = new CommandStrip(Properties.Resources.controlitem, LanguageResources.main_btn_yysz, ll_yysz_Click, new Point(555, start_y3));
             this.Controls.Add(ll_yysz);
 
             this.ResumeLayout(false);
@@ -256,13 +256,13 @@ namespace CyveTix.main_panels
             string lang = "zh-CN";
             try
             {
-                StringBuilder temp = new StringBuilder(255);
-                GetPrivateProfileString("POS", "LANG", "", temp, 255, ".//config.ini");
-                if(temp.ToString().Trim() == "1")
+                StringBuilder langSetting = new StringBuilder(255);
+                GetPrivateProfileString("POS", "LANG", "", langSetting, 255, ".//config.ini");
+                if(langSetting.ToString().Trim() == "1")
                 {
                     lang = "en";
                 }
-                else if (temp.ToString().Trim() == "2")
+                else if (langSetting.ToString().Trim() == "2")
                 {
                     lang = "zh-TW";
                 }
@@ -294,13 +294,13 @@ namespace CyveTix.main_panels
             string lang = "zh-CN";
             try
             {
-                StringBuilder temp = new StringBuilder(255);
-                GetPrivateProfileString("POS", "LANG", "", temp, 255, ".//config.ini");
-                if (temp.ToString().Trim() == "1")
+                StringBuilder langSetting = new StringBuilder(255);
+                GetPrivateProfileString("POS", "LANG", "", langSetting, 255, ".//config.ini");
+                if (langSetting.ToString().Trim() == "1")
                 {
                     lang = "en";
                 }
-                else if (temp.ToString().Trim() == "2")
+                else if (langSetting.ToString().Trim() == "2")
                 {
                     lang = "zh-TW";
                 }
@@ -337,13 +337,13 @@ namespace CyveTix.main_panels
             string lang = "zh-CN";
             try
             {
-                StringBuilder temp = new StringBuilder(255);
-                GetPrivateProfileString("POS", "LANG", "", temp, 255, ".//config.ini");
-                if (temp.ToString().Trim() == "1")
+                StringBuilder langSetting = new StringBuilder(255);
+                GetPrivateProfileString("POS", "LANG", "", langSetting, 255, ".//config.ini");
+                if (langSetting.ToString().Trim() == "1")
                 {
                     lang = "en";
                 }
-                else if (temp.ToString().Trim() == "2")
+                else if (langSetting.ToString().Trim() == "2")
                 {
                     lang = "zh-TW";
                 }
