@@ -318,7 +318,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "ticket";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.restaurantPeriod_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ticket_KeyDown);
             this.groupBox_info.ResumeLayout(false);
             this.groupBox_info.PerformLayout();
             this.contextMenuOfTv.ResumeLayout(false);

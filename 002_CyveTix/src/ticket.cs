@@ -443,9 +443,7 @@ namespace CyveTix
             // skips it.
             if (oldID != newID)
             {
-                DataTable dt = new DataTable();
-
-                dt = database.getTableFromSql("select * from tickets where ticket_id=" + newID);
+                DataTable dt = database.getTableFromSql("select * from tickets where ticket_id=" + newID);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -499,7 +497,7 @@ namespace CyveTix
         /// On Enter, focus moves to the next control. KeyPreview is on, so the form receives the
         /// key first.
         /// </summary>
-        private void restaurantPeriod_KeyDown(object sender, KeyEventArgs e)
+        private void ticket_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData.Equals(Keys.Enter))
             {
