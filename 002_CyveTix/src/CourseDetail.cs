@@ -48,7 +48,7 @@ namespace CyveTix
         //名称2集合
         private Dictionary<string, string> nameDic = new Dictionary<string, string>();
         //master item 中的combox控件将要显示的容器 
-        private ComboBox cmb_Temp = new ComboBox();
+        private ComboBox cmb_Unit = new ComboBox();
         //master 所选定中 价格的组成
         private DataTable gItemPrice = new DataTable();
         /// <summary>
@@ -62,7 +62,7 @@ namespace CyveTix
             InitializeComponent();
 
             gCourseId = courseId;
-            treeView1.myD1 = func;
+            treeView1.moveHandler = GetMoveMessage;
 
             // The title shows the meal name passed in by the caller.
             this.Text = LanguageResources.cd_title + "(" + courseName + ")";
@@ -85,11 +85,11 @@ namespace CyveTix
             textBox_name.TextChanged += new EventHandler(textChanged);
             // Hosting the combo inside the grid lets the cell rectangle from
             // GetCellDisplayRectangle position it directly.
-            dataGridView1.Controls.Add(cmb_Temp);
-            cmb_Temp.SelectedIndexChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
+            dataGridView1.Controls.Add(cmb_Unit);
+            cmb_Unit.SelectedIndexChanged += new EventHandler(cmb_Unit_SelectedIndexChanged);
             // TextChanged is handled too, so a unit typed rather than picked is also written to
             // the cell and saved.
-            cmb_Temp.TextChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
+            cmb_Unit.TextChanged += new EventHandler(cmb_Unit_SelectedIndexChanged);
 
             //新增、和删除 分组
             button_add.MouseClick += new MouseEventHandler(this.miNewNode_Click);
@@ -249,10 +249,10 @@ namespace CyveTix
         }
 
         /// <summary>
-        /// Hooked into MyTreeView through myD1. It takes the from and to nodes and always returns
+        /// Hooked into MyTreeView through moveHandler. It takes the from and to nodes and always returns
         /// an empty string.
         /// </summary>
-        public string func(TreeNode nFrom, TreeNode nTo)
+        public string GetMoveMessage(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }
@@ -317,7 +317,7 @@ namespace CyveTix
             }
 
             InitDetail(curNode.Name);
-            cmb_Temp.Visible = false;
+            cmb_Unit.Visible = false;
         }
         //鼠标右键
         private void treeView1_MouseClick(object sender, MouseEventArgs e)
@@ -345,8 +345,7 @@ namespace CyveTix
             string sql = "";
 
             OdbcConnection con = database.openConnection();
-            int idnum = 1;
-            idnum = database.getId("course_group", "course_group_id", idnum);
+            int idnum = database.getId("course_group", "course_group_id", 1);
             // -1 from getId means no id is available, so nothing is inserted.
             if (idnum == -1)
             {
@@ -651,7 +650,7 @@ namespace CyveTix
 
         }
         //新建
-        private void macros_KeyDown(object sender, KeyEventArgs e)
+        private void CourseDetail_KeyDown(object sender, KeyEventArgs e)
         {
             //添加功能
             if (e.Control && e.KeyCode == Keys.N)
@@ -765,7 +764,7 @@ namespace CyveTix
                 {
                     // gItemPrice keeps the unit and price row of the current item, for the handler
                     // that fills in the price.
-                    cmb_Temp.Items.Clear();
+                    cmb_Unit.Items.Clear();
                     gItemPrice.Clear();
                     string sqlx = "select unit_1,unit_2,unit_3,unit_4,unit_5";
                     sqlx += " ,price_1,price_2,price_3,price_4,price_5";
@@ -781,36 +780,36 @@ namespace CyveTix
                         for (int n = 1; n <= 5; n++)
                         {
 
-                            string ss = "unit_" + n;
-                            if (gItemPrice.Rows[0][ss].ToString().Trim().Length <= 0)
+                            string unitColumn = "unit_" + n;
+                            if (gItemPrice.Rows[0][unitColumn].ToString().Trim().Length <= 0)
                             {
                                 break;
                             }
-                            cmb_Temp.Items.Add(gItemPrice.Rows[0][ss].ToString());
+                            cmb_Unit.Items.Add(gItemPrice.Rows[0][unitColumn].ToString());
                         }
                     }
                     // This rectangle is in grid coordinates, which match the combo's parent.
                     Rectangle oRectangle = dataGridView1.GetCellDisplayRectangle(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentCell.RowIndex, false);//this methord get the selected cell,and get the retuen type is Rectergale
                     string cellValue = dataGridView1.CurrentCell.Value.ToString();
-                    cmb_Temp.SelectedIndexChanged -= new EventHandler(cmb_Temp_SelectedIndexChanged);
-                    cmb_Temp.TextChanged -= new EventHandler(cmb_Temp_SelectedIndexChanged);
-                    cmb_Temp.Text = cellValue;
-                    cmb_Temp.SelectedIndexChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
-                    cmb_Temp.TextChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
+                    cmb_Unit.SelectedIndexChanged -= new EventHandler(cmb_Unit_SelectedIndexChanged);
+                    cmb_Unit.TextChanged -= new EventHandler(cmb_Unit_SelectedIndexChanged);
+                    cmb_Unit.Text = cellValue;
+                    cmb_Unit.SelectedIndexChanged += new EventHandler(cmb_Unit_SelectedIndexChanged);
+                    cmb_Unit.TextChanged += new EventHandler(cmb_Unit_SelectedIndexChanged);
                     // combobox .set  the coordinate to loaction the combox 
-                    cmb_Temp.Left = oRectangle.Left;
-                    cmb_Temp.Top = oRectangle.Top;
+                    cmb_Unit.Left = oRectangle.Left;
+                    cmb_Unit.Top = oRectangle.Top;
                     //set the combox Width and Height size
-                    cmb_Temp.Width = oRectangle.Width;
-                    cmb_Temp.Height = oRectangle.Height;
+                    cmb_Unit.Width = oRectangle.Width;
+                    cmb_Unit.Height = oRectangle.Height;
                     //shou the combobox
-                    cmb_Temp.Visible = true;
+                    cmb_Unit.Visible = true;
                 }
                 else
                 {
                     // Any column other than the unit column hides the combo, so it never floats
                     // over another cell.
-                    cmb_Temp.Visible = false;
+                    cmb_Unit.Visible = false;
                 }
 
             }
@@ -821,11 +820,11 @@ namespace CyveTix
 
         }
 
-        private void cmb_Temp_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_Unit_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Ignores events fired while the list is empty, such as those raised by Items.Clear
             // before the units are loaded.
-            if (cmb_Temp.Items.Count <= 0)
+            if (cmb_Unit.Items.Count <= 0)
             {
                 return;
             }
@@ -835,8 +834,8 @@ namespace CyveTix
             {
                 // The combo index maps to the price column. For example, index 2 selects
                 // "price_3", which is copied into the price cell.
-                string ss = "price_" + (((ComboBox)sender).SelectedIndex + 1);
-                dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[5].Value = gItemPrice.Rows[0][ss].ToString();
+                string priceColumn = "price_" + (((ComboBox)sender).SelectedIndex + 1);
+                dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells[5].Value = gItemPrice.Rows[0][priceColumn].ToString();
             }
             EditItem(dataGridView1.CurrentCell.RowIndex);
         }
@@ -1372,7 +1371,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "CourseDetail";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.macros_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CourseDetail_KeyDown);
             this.contextMenuOfTv.ResumeLayout(false);
             this.groupBox_info.ResumeLayout(false);
             this.groupBox_info.PerformLayout();
