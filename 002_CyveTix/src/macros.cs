@@ -13,7 +13,7 @@ namespace CyveTix
         public macros()
         {
             InitializeComponent();
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(this.CompareNodes);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(this.GetMoveMessage);
             initItem();
             initData();
             
@@ -104,9 +104,9 @@ namespace CyveTix
         }
 
         /// <summary>
-        /// The method is given to the tree as its myD1 delegate and always returns an empty string.
+        /// The method is given to the tree as its moveHandler delegate and always returns an empty string.
         /// </summary>
-        public string CompareNodes(TreeNode nFrom, TreeNode nTo)
+        public string GetMoveMessage(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }
@@ -141,11 +141,11 @@ namespace CyveTix
             label_fullpath.Text = e.Node.FullPath;
 
             textBox_id.Text = e.Node.Name;
-            string pre = e.Node.Text;
+            string name = e.Node.Text;
             // The label is built as "id-name", so the name starts one character after the id; for
             // Name "12" and Text "12-Rate", Substring(3) gives "Rate".
-            pre = pre.Substring(e.Node.Name.Length + 1);
-            textBox_name.Text = pre;
+            name = name.Substring(e.Node.Name.Length + 1);
+            textBox_name.Text = name;
 
             DataTable dt = database.getTableFromSql("select * from macros where macros_id=" + curNode.Name);
             if (dt.Rows.Count > 0)
@@ -171,31 +171,30 @@ namespace CyveTix
         {
             this.ActiveControl = label_id;
             TreeNode nd0 = treeView1.SelectedNode;
-            string id = "";
 
             OdbcConnection MyConnection = database.openConnection();
-            int appid = 1;
+            int startId = 1;
             try
             {
-                // With no selection, or a name that isn't a number, appid stays 1 and
+                // With no selection, or a name that isn't a number, startId stays 1 and
                 // database.getId is called with that value.
-                appid = Convert.ToInt32(nd0.Name);
+                startId = Convert.ToInt32(nd0.Name);
             }
             catch (Exception exc)
             {
                 exc.GetBaseException();
             }
-            int nextno = database.getId("macros", "macros_id", appid);
+            int nextno = database.getId("macros", "macros_id", startId);
             // The -1 result from getId stops the add before anything is inserted.
             if (nextno == -1)
                 return;
 
-            id = "insert into macros(macros_id,macros_name,macros_value,remark)";
-            id = id + " values('" + nextno + "','" + LanguageResources.r_macros +"','0','')";
+            string sql = "insert into macros(macros_id,macros_name,macros_value,remark)";
+            sql = sql + " values('" + nextno + "','" + LanguageResources.r_macros +"','0','')";
 
             try
             {
-                OdbcCommand MyCommand = new OdbcCommand(id, MyConnection);
+                OdbcCommand MyCommand = new OdbcCommand(sql, MyConnection);
                 MyCommand.ExecuteNonQuery();
                 MyCommand.Dispose();
             }
@@ -324,7 +323,7 @@ namespace CyveTix
         {
 
             TreeNode nd = e.Node;
-            string s0 = nd.Name;
+            string oldId = nd.Name;
             string id;
 
             if (e.Label != null)
@@ -376,9 +375,9 @@ namespace CyveTix
 
             id = e.Label.Substring(0, e.Label.IndexOf("-"));
             // Only the first '-' splits id from name, so "7-A-B" gives id "7" and name "A-B".
-            string tt = e.Label.Substring(e.Label.IndexOf("-") + 1);
+            string newName = e.Label.Substring(e.Label.IndexOf("-") + 1);
 
-            if (tt.Length > textBox_name.MaxLength)
+            if (newName.Length > textBox_name.MaxLength)
             {
                 MessageBox.Show(LanguageResources.str_note_maxlength + textBox_name.MaxLength
                     , LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -389,7 +388,7 @@ namespace CyveTix
 
             // The duplicate check runs only when the id part has changed, so renaming an entry
             // while keeping its own id is allowed.
-            if (s0 != id)//修改了ID
+            if (oldId != id)//修改了ID
             {
                 //检查ID是否已存在，如存在则重新编辑
                 DataTable isExist = database.getTableFromSql("select * from macros where macros_id=" + id);
@@ -403,12 +402,12 @@ namespace CyveTix
             }//修改了ID
 
             // The database row is updated first and the node after it, so the node is renamed from
-            // the edited label using the old id s0 in the where clause.
-            DataTable dt = database.getTableFromSql("update macros set macros_id=" + id + ",macros_name= '" + common.DbFormatStr(tt) + "' where macros_id="+s0);
+            // the edited label using the old id oldId in the where clause.
+            DataTable dt = database.getTableFromSql("update macros set macros_id=" + id + ",macros_name= '" + common.DbFormatStr(newName) + "' where macros_id="+oldId);
             nd.Name = id;
-            nd.Text = nd.Name + "-" + tt;
+            nd.Text = nd.Name + "-" + newName;
             textBox_id.Text = id;
-            textBox_name.Text = tt;
+            textBox_name.Text = newName;
 
             treeView1.SelectedNode = nd;
             curNode = nd;
