@@ -61,8 +61,7 @@ namespace CyveTix
             // The item id passes through SqlNumber, so a non-numeric id becomes -1 here.
             string sql = "select * from menu_item where item_id=" + SqlNumber(gMenuitemId);
 
-            DataTable dtTemp = new DataTable();
-            dtTemp = database.getTableFromSql(sql);
+            DataTable dtTemp = database.getTableFromSql(sql);
             // If no row matches, the boxes stay empty, and saving then writes -1 to every discount
             // price.
             if (dtTemp.Rows.Count > 0)

@@ -10,7 +10,7 @@ namespace CyveTix
 	{
 		private string gMenuitemId;
 		private string gMenuitemName;
-		public int gType;
+		public int newImageReady;
 		Image currentImage;
 
 		// 文件路径
@@ -116,16 +116,16 @@ namespace CyveTix
 					this.descPath = "Icon\\";
 					// This relative path resolves against the process's current directory. The
 					// Icon folder is never created here, so a missing folder only shows a warning
-					// and leaves gType unchanged.
+					// and leaves newImageReady unchanged.
 					if (Directory.Exists(descPath))
 					{
 						descPath += Path.GetFileName(opfDialog.FileName);
-						string tmp = Directory.GetCurrentDirectory()+"\\Icon\\"+Path.GetFileName(opfDialog.FileName);
+						string fullDescPath = Directory.GetCurrentDirectory()+"\\Icon\\"+Path.GetFileName(opfDialog.FileName);
 						// When the chosen file already is the destination, given either as the
 						// relative Icon path or the full path under the current directory, it is
 						// written to a "1_" prefixed name instead. Compressing it onto itself
 						// would overwrite the file being read.
-						if ((path == this.descPath) || (tmp == path))//图片路径和目标路径相同
+						if ((path == this.descPath) || (fullDescPath == path))//图片路径和目标路径相同
 						{
 							this.descPath = "Icon\\1_" + Path.GetFileName(opfDialog.FileName);
 						}
@@ -152,7 +152,7 @@ namespace CyveTix
 						}
 						// This marks that a new compressed picture exists under descPath. The save
 						// button writes to the database only when this is set.
-						this.gType = 1;
+						this.newImageReady = 1;
 					}
 					else
 					{
@@ -175,7 +175,7 @@ namespace CyveTix
 		{
 			// If no new picture was chosen, close without touching the database and without
 			// setting DialogResult.OK.
-			if (gType < 1)
+			if (newImageReady < 1)
 			{
 				this.Close();
 				return;
