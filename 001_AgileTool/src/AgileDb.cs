@@ -42,20 +42,20 @@ namespace AgileTool
         /// </summary>
         public static DataTable getTableFromSql(string str)
         {
-            DataSet notepadDataSet = new DataSet();
-            notepadDataSet.Tables.Add("result");
+            DataSet resultSet = new DataSet();
+            resultSet.Tables.Add("result");
 
             try
             {
                 OdbcConnection conn = getConn();
                 OdbcDataAdapter adapter = new OdbcDataAdapter(str, conn);
-                adapter.Fill(notepadDataSet, "result");
+                adapter.Fill(resultSet, "result");
             }
             catch (Exception er)
             {
                 er.GetBaseException();
             }
-            return notepadDataSet.Tables["result"];
+            return resultSet.Tables["result"];
         }
 
         /// <summary>
@@ -67,18 +67,18 @@ namespace AgileTool
         {
             string as_value = "";
 
-            DataSet notepadDataSet = new DataSet();
-            notepadDataSet.Tables.Add("result");
+            DataSet resultSet = new DataSet();
+            resultSet.Tables.Add("result");
 
             try
             {
                 OdbcConnection conn = getConn();
                 OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
-                adapter.Fill(notepadDataSet, "result");
+                adapter.Fill(resultSet, "result");
 
-                if (notepadDataSet.Tables["result"].Rows.Count > 0)
+                if (resultSet.Tables["result"].Rows.Count > 0)
                 {
-                    as_value = notepadDataSet.Tables["result"].Rows[0][filed].ToString();
+                    as_value = resultSet.Tables["result"].Rows[0][filed].ToString();
 
                     if (type == 3)
                     {

@@ -28,7 +28,7 @@ namespace AgileTool
         public AutoCheck()
         {
             InitializeComponent();
-            bindDataGridDelegate = new BindDataGridDelegate(CheckPos);
+            checkPosDelegate = new BindDataGridDelegate(CheckPos);
             checkPrinterDelegate = new BindDataGridDelegate(CheckPrinter);
             // This process-wide switch lets the CheckPos worker thread write to label_note and the
             // tiles directly. With the check on, those writes throw when a debugger is attached.
@@ -82,8 +82,8 @@ namespace AgileTool
 
             string sql = "select workstations_id,pos_name,ip_address from user_workstations";
 
-            DataSet notepadDataSet = new DataSet();
-            notepadDataSet.Tables.Add("result");
+            DataSet resultSet = new DataSet();
+            resultSet.Tables.Add("result");
 
             try
             {
@@ -98,7 +98,7 @@ namespace AgileTool
                     return;
                 }
                 OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
-                adapter.Fill(notepadDataSet, "result");
+                adapter.Fill(resultSet, "result");
             }
             catch (Exception er)
             {
@@ -107,7 +107,7 @@ namespace AgileTool
 
             // If the query failed, the table is empty, so no tiles are drawn and the worker
             // reports done at once.
-            DataTable dataResult = notepadDataSet.Tables["result"];
+            DataTable dataResult = resultSet.Tables["result"];
             if (dataResult != null && dataResult.Rows.Count > 0)
             {
                 string note = Properties.Resources.ac_note_num + dataResult.Rows.Count + Properties.Resources.ac_note_num2;
@@ -142,11 +142,11 @@ namespace AgileTool
         }
 
         delegate void BindDataGridDelegate();
-        private BindDataGridDelegate bindDataGridDelegate;
+        private BindDataGridDelegate checkPosDelegate;
 
-        private void InvokeBindDataGrid()
+        private void InvokeCheckPos()
         {
-            panel1.Invoke(bindDataGridDelegate);
+            panel1.Invoke(checkPosDelegate);
         }
 
         private void DisEnableWindow()
@@ -231,8 +231,8 @@ namespace AgileTool
             string sql = "select print_device_id,print_device_name,printer_name,check_info_print from print_devices";
             sql += " where check_info_print=4 or check_info_print=5 GROUP BY printer_name";
 
-            DataSet notepadDataSet = new DataSet();
-            notepadDataSet.Tables.Add("result");
+            DataSet resultSet = new DataSet();
+            resultSet.Tables.Add("result");
 
             try
             {
@@ -245,14 +245,14 @@ namespace AgileTool
                     return;
                 }
                 OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
-                adapter.Fill(notepadDataSet, "result");
+                adapter.Fill(resultSet, "result");
             }
             catch (Exception er)
             {
                 er.GetBaseException();
             }
 
-            DataTable dataResult = notepadDataSet.Tables["result"];
+            DataTable dataResult = resultSet.Tables["result"];
             if (dataResult != null && dataResult.Rows.Count > 0)
             {
                 int px1 = px;
@@ -337,8 +337,8 @@ namespace AgileTool
             // SourceControl is the tile that was right-clicked, and the cast holds because
             // contextMenuStrip1 is attached only to MyBtn tiles. The list is then rebuilt so the
             // tile shows the printer's new state.
-            MyBtn tmp = (MyBtn)(((ContextMenuStrip)((ToolStripMenuItem)sender).GetCurrentParent()).SourceControl);
-            Common.SetPrinterNormal(tmp.printerName);
+            MyBtn tile = (MyBtn)(((ContextMenuStrip)((ToolStripMenuItem)sender).GetCurrentParent()).SourceControl);
+            Common.SetPrinterNormal(tile.printerName);
             button_printer_Click(null, null);
         }
 
@@ -346,15 +346,15 @@ namespace AgileTool
         {
             // Same lookup as for resume. The printer list is rebuilt afterwards to pick up the new
             // offline flag.
-            MyBtn tmp = (MyBtn)(((ContextMenuStrip)((ToolStripMenuItem)sender).GetCurrentParent()).SourceControl);
-            MyPrinter2.SetPrinterOnline(tmp.printerName);
+            MyBtn tile = (MyBtn)(((ContextMenuStrip)((ToolStripMenuItem)sender).GetCurrentParent()).SourceControl);
+            MyPrinter2.SetPrinterOnline(tile.printerName);
             button_printer_Click(null, null);
         }
 
         private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            MyBtn tmp = (MyBtn)(((ContextMenuStrip)sender).SourceControl);
-            if(tmp.gPrinterInfo.isOffline == 1)
+            MyBtn tile = (MyBtn)(((ContextMenuStrip)sender).SourceControl);
+            if(tile.gPrinterInfo.isOffline == 1)
             {
                 ToolStripMenuItem_online.Visible = true;
             }
@@ -363,7 +363,7 @@ namespace AgileTool
                 ToolStripMenuItem_online.Visible = false;
             }
 
-            if (tmp.gPrinterInfo.tStatus == 128 || tmp.gPrinterInfo.tStatus == 1)
+            if (tile.gPrinterInfo.tStatus == 128 || tile.gPrinterInfo.tStatus == 1)
             {
                 ToolStripMenuItem_resumePrint.Visible = true;
             }
