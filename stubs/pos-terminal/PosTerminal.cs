@@ -110,7 +110,7 @@ namespace Stubs
                         Thread.Sleep(SlipPause);
                         for (int i = 0; i < lines.Length; i++)
                         {
-                            string text = lines[i].PadRight(24) + (i == lines.Length - 1 ? "\x1b" : "");
+                            string text = lines[i].PadRight(24) + (i == lines.Length - 1 ? ((char)ESC).ToString() : "");
                             Send(s, Frame('S', text));
                             if (!Acked(s)) break;
                         }
