@@ -24,7 +24,7 @@ namespace CyveTix
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-			treeView1.myD1 = new MyTreeView.myMethodDelegate(ComposeNodePath);
+			treeView1.moveHandler = new MyTreeView.myMethodDelegate(ComposeNodePath);
 			initItem();
 			initData();
 

@@ -5,14 +5,14 @@ namespace CyveTix
 {
     /// <summary>
     /// A tree whose nodes can be dragged onto a node one level up, that is, moved to another
-    /// parent. The form's myD1 does the move in the database; it returns "" to accept the move, or
+    /// parent. The form's moveHandler does the move in the database; it returns "" to accept the move, or
     /// a text that is shown instead while the node stays where it was.
     /// </summary>
     public class MyTreeView : TreeView
     {
         public delegate string myMethodDelegate(TreeNode nFrom, TreeNode nTo);
 
-        public myMethodDelegate myD1;
+        public myMethodDelegate moveHandler;
 
         public MyTreeView()
         {
@@ -56,11 +56,11 @@ namespace CyveTix
         }
 
         /// <summary>
-        /// Moves a node under another parent when myD1 accepts it; returns myD1's answer.
+        /// Moves a node under another parent when moveHandler accepts it; returns moveHandler's answer.
         /// </summary>
         public string MoveNode(TreeNode nFrom, TreeNode nTo)
         {
-            string msg = myD1 != null ? myD1(nFrom, nTo) : "";
+            string msg = moveHandler != null ? moveHandler(nFrom, nTo) : "";
             if (!string.IsNullOrEmpty(msg))
             {
                 MessageBox.Show(msg);

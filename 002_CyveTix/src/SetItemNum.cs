@@ -61,7 +61,7 @@ namespace CyveTix
                 comboBox_items.DisplayMember = "item_name1";
                 comboBox_items.ValueMember = "item_id";
             }
-            this.treeView1.myD1 = new MyTreeView.myMethodDelegate(GetNodeMoveHint);
+            this.treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetNodeMoveHint);
             //设置窗体的按钮，标题，TOOLTIP等文字内容
             initItem();
             initData();

@@ -29,7 +29,7 @@ namespace CyveTix
       public SmsTemplate()
       {
          InitializeComponent();
-         this.treeView1.myD1 = new MyTreeView.myMethodDelegate(this.FormatNodeMove);
+         this.treeView1.moveHandler = new MyTreeView.myMethodDelegate(this.FormatNodeMove);
          initItem();
          initData();
       }

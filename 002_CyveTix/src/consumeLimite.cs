@@ -398,7 +398,7 @@ namespace CyveTix
             InitializeComponent();
 
             //设置自定义树型控件方法委托
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(this.ValidateNodeMove);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(this.ValidateNodeMove);
 
             initItem();
 

@@ -66,7 +66,7 @@ namespace CyveTix
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            this.treeView1.myD1 = new MyTreeView.myMethodDelegate(ReassignCourseGroup);
+            this.treeView1.moveHandler = new MyTreeView.myMethodDelegate(ReassignCourseGroup);
             initItem();
             UpdateButtonShow();
             initData();

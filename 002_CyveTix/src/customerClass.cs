@@ -34,7 +34,7 @@ namespace CyveTix
 		public customerClass()
 		{
 			this.InitializeComponent();
-			this.treeView1.myD1 = new MyTreeView.myMethodDelegate(this.func);
+			this.treeView1.moveHandler = new MyTreeView.myMethodDelegate(this.GetMoveMessage);
 			this.initItem();
 			this.UpdateButtonShow();
 			this.initData();
@@ -99,7 +99,7 @@ namespace CyveTix
 			}
 		}
 
-		public string func(TreeNode nFrom, TreeNode nTo)
+		public string GetMoveMessage(TreeNode nFrom, TreeNode nTo)
 		{
 			return "";
 		}

@@ -14,7 +14,7 @@ namespace CyveTix
         public itemDiscount()
         {
             InitializeComponent();
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(GetNodeMoveText);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetNodeMoveText);
             initItem();
             initData();
             contextMenuOfTv.Items[0].Text = LanguageResources.str_insert_node + LanguageResources.r_discount;

@@ -48,7 +48,7 @@ namespace CyveTix
         {
 
             InitializeComponent();
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(GetConnectionText);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetConnectionText);
             initItem();
             initData();
 

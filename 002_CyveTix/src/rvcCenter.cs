@@ -34,7 +34,7 @@ namespace CyveTix {
 
         public rvcCenter() {
             this.InitializeComponent();
-            treeView1.myD1 = this.GetMoveMessage;
+            treeView1.moveHandler = this.GetMoveMessage;
 
             this.initItem();
             this.initData();

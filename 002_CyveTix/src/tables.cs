@@ -16,7 +16,7 @@ namespace CyveTix
         public tables()
         {
             InitializeComponent();
-            this.treeView1.myD1 = new MyTreeView.myMethodDelegate(this.MoveNodeToRvc);
+            this.treeView1.moveHandler = new MyTreeView.myMethodDelegate(this.MoveNodeToRvc);
 
             initItem();
 

@@ -24,7 +24,7 @@ namespace CyveTix
             InitializeComponent();
 
 
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(CompareNodes);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetMoveMessage);
             initItem();
             initData();
 
@@ -103,7 +103,7 @@ namespace CyveTix
                 treeView1.SelectedNode = treeView1.Nodes[0];
             }
         }
-        public string CompareNodes(TreeNode nFrom, TreeNode nTo)
+        public string GetMoveMessage(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }
