@@ -46,7 +46,7 @@ namespace CyveTix
         private Label label_setItem;
         private TextBox textBox_query;
         private Button button_query;
-        private DataTable dt_items = new DataTable();
+        private DataTable dt_items;
         private ProgressBar progressBar1;
         private Button button_delete;
         private Button button_add;
@@ -150,8 +150,7 @@ namespace CyveTix
         /// <returns></returns>
         public string GetNodeMoveHint(TreeNode nFrom, TreeNode nTo)
         {
-            String str = "";
-            return str;
+            return "";
         }
         /// <summary>
         /// 选中treeview中的某个节点时，显示节点ID、name、路径、是否修改菜品可用数量等状态
@@ -187,14 +186,14 @@ namespace CyveTix
             {
                 textBox_value.Text = nodeinfo.Rows[0]["bargain_num"].ToString();
                 textBox_curnum.Text = nodeinfo.Rows[0]["bargain_num_cur"].ToString();
-                int temp = Convert.ToInt32(nodeinfo.Rows[0]["bargain_stype"].ToString());
-                if (temp <= 0)
+                int bargainType = Convert.ToInt32(nodeinfo.Rows[0]["bargain_stype"].ToString());
+                if (bargainType <= 0)
                 {
                     comboBox_type.SelectedIndex = 0;
                 }
                 else
                 {
-                    comboBox_type.SelectedIndex = temp;
+                    comboBox_type.SelectedIndex = bargainType;
                 }
                 if (nodeinfo.Rows[0]["is_every_day"].ToString() == "True")
                 {
@@ -220,9 +219,8 @@ namespace CyveTix
             if (e.Button == MouseButtons.Right)
             {
                 TreeView myTV = sender as TreeView;
-                Point myPoint = new Point();
                 //得到鼠标在TreeView中（相当于鼠标指向点）的坐标
-                myPoint = myTV.PointToClient(Control.MousePosition);
+                Point myPoint = myTV.PointToClient(Control.MousePosition);
                 //节点当前选中节点
                 TreeNode myNode = myTV.GetNodeAt(myPoint);
                 treeView1.SelectedNode = myNode;
@@ -544,7 +542,7 @@ namespace CyveTix
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void macros_KeyDown(object sender, KeyEventArgs e)
+        private void setItemNum_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData.Equals(Keys.Return))//如果按下的是回车键
             {
@@ -632,11 +630,11 @@ namespace CyveTix
         /// <param name="e"></param>
         private void button_query_Click(object sender, EventArgs e)
         {
-            string srt = textBox_query.Text;
-            if (srt.Trim().Length <= 0)
+            string queryText = textBox_query.Text;
+            if (queryText.Trim().Length <= 0)
                 return;
             TreeNode tn;
-            tn = query_1(treeView1.SelectedNode, srt);
+            tn = query_1(treeView1.SelectedNode, queryText);
             if (tn != null)
                 treeView1.SelectedNode = tn;
         }
@@ -651,8 +649,7 @@ namespace CyveTix
         {
             if (treeView1.Nodes.Count == 0 || str.Length == 0 || tn == null)
                 return null;
-            int index=0;
-            index = treeView1.Nodes.IndexOf(tn);
+            int index = treeView1.Nodes.IndexOf(tn);
             int start = index + 1;
             for (int j = start; j < treeView1.Nodes.Count; j++)
             {
@@ -1130,7 +1127,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "setItemNum";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.macros_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.setItemNum_KeyDown);
             this.contextMenuOfTv.ResumeLayout(false);
             this.groupBox_info.ResumeLayout(false);
             this.groupBox_info.PerformLayout();
