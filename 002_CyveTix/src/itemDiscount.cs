@@ -161,9 +161,9 @@ namespace CyveTix
             label_fullpath.Text = e.Node.FullPath;
 
             textBox_id.Text = e.Node.Name;
-            string strt = e.Node.Text;
-            strt = strt.Substring(e.Node.Name.Length + 1);
-            textBox_name.Text = strt;
+            string nodeName = e.Node.Text;
+            nodeName = nodeName.Substring(e.Node.Name.Length + 1);
+            textBox_name.Text = nodeName;
 
             DataTable dt = database.getTableFromSql("select * from discount_service where discount_service_id="+curNode.Name);
             if (dt.Rows.Count > 0)
@@ -216,10 +216,10 @@ namespace CyveTix
                 comboBox_privilege.Text = dt.Rows[0]["privilege"].ToString();
                 comboBox_discount.Text = dt.Rows[0]["category"].ToString();
                 textBox_printName.Text = dt.Rows[0]["display_name"].ToString();
-                int wiper = 0;
+                int roundIndex = 0;
                 try
                 {
-                    wiper = Convert.ToInt32(dt.Rows[0]["menu_level_class"].ToString());
+                    roundIndex = Convert.ToInt32(dt.Rows[0]["menu_level_class"].ToString());
                     if (int.Parse(dt.Rows[0]["privilege"].ToString()) > 9)
                     {
                         comboBox_privilege.SelectedIndex = comboBox_privilege.Items.Count - 1;
@@ -233,7 +233,7 @@ namespace CyveTix
                 {
                     ex.GetBaseException();
                 }
-                comboBox_round.SelectedIndex = wiper;
+                comboBox_round.SelectedIndex = roundIndex;
 
             }
         }
@@ -244,25 +244,25 @@ namespace CyveTix
             if (e.Button == MouseButtons.Right)
             {
                 TreeView tv = sender as TreeView;
-                Point pp = tv.PointToClient(Control.MousePosition);
-                TreeNode newSelected = tv.GetNodeAt(pp);
+                Point clickPoint = tv.PointToClient(Control.MousePosition);
+                TreeNode newSelected = tv.GetNodeAt(clickPoint);
                 treeView1.SelectedNode = newSelected;
             }
         }
         private void miNewNode_Click(object sender, EventArgs e)
         {
             this.ActiveControl = label_id;
-            TreeNode parent = treeView1.SelectedNode;
+            TreeNode selNode = treeView1.SelectedNode;
             string strsql = "";
             OdbcConnection oc = database.openConnection();
             int tempId = 1;
             try
             {
-                tempId = Convert.ToInt32(parent.Name);
+                tempId = Convert.ToInt32(selNode.Name);
             }
-            catch (Exception x1)
+            catch (Exception ex)
             {
-                x1.GetBaseException();
+                ex.GetBaseException();
             }
 
             int id = database.getId("discount_service", "discount_service_id", tempId);
@@ -295,14 +295,14 @@ namespace CyveTix
         private void miDeleteNode_Click(object sender, EventArgs e)
         {
             this.ActiveControl = label_id;
-            TreeNode parent = treeView1.SelectedNode;
-            if (parent == null)
+            TreeNode selNode = treeView1.SelectedNode;
+            if (selNode == null)
                 return;
             if (MessageBox.Show(LanguageResources.str_sure_del, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                database.getTableFromSql("delete from discount_service where discount_service_id=" + parent.Name);
+                database.getTableFromSql("delete from discount_service where discount_service_id=" + selNode.Name);
                 curNode = null;
-                parent.Remove();
+                selNode.Remove();
                 if (treeView1.Nodes.Count == 0)
                 {
                     label_fullpath.Text = "";
@@ -345,7 +345,7 @@ namespace CyveTix
             }
             int returnVal = 0;
            
-            string tableId = curNode.Name;
+            string discountId = curNode.Name;
             if (curNode.Name == "") return 0;
             //name
             if (textBox_name.Text.Trim().Length == 0)
@@ -428,7 +428,7 @@ namespace CyveTix
             strSql += " menu_level_class='" + comboBox_round.SelectedIndex + "',";
             strSql += " display_name='" + common.DbFormatStr(textBox_printName.Text) + "'";
             
-            strSql += " where discount_service_id=" + tableId;
+            strSql += " where discount_service_id=" + discountId;
 
             database.getTableFromSql(strSql);
 
@@ -482,12 +482,12 @@ namespace CyveTix
                     Convert.ToInt32(new_Id);
                     //判断"-"前的值必须为数值
                 }
-                catch (Exception t)
+                catch (Exception ex)
                 {
                     MessageBox.Show(LanguageResources.str_note_wrong_idname, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     e.CancelEdit = true;
                     e.Node.BeginEdit();
-                    t.GetBaseException();
+                    ex.GetBaseException();
                     return;
                 }
             }
@@ -510,8 +510,7 @@ namespace CyveTix
 
             if (oldId != new_Id)
             {
-                DataTable dt1 = new DataTable();
-                dt1 = database.getTableFromSql("select * from discount_service where discount_service_id=" + new_Id);
+                DataTable dt1 = database.getTableFromSql("select * from discount_service where discount_service_id=" + new_Id);
                 if (dt1.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
