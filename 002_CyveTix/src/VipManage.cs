@@ -158,7 +158,6 @@ namespace CyveTix
                 else
                 {
                     string url =  "http://" + textBox_ip.Text;
-                    url = url ?? "";
                     try
                     {
                         OpenIE.Open(url);

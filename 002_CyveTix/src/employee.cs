@@ -15,7 +15,7 @@ namespace CyveTix
             this.Size = new Size(600, 400);
         }
 
-        public void ResetFrom()
+        public void ResetForm()
         {
             // The plain dialog has nothing to reset.
         }

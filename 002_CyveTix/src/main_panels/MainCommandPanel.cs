@@ -128,7 +128,7 @@ namespace CyveTix.main_panels
                 common.setFont(tmp);
                 String helpSubject = LanguageResources.help_dlg_yggl;
                 common.setHelp(tmp, helpSubject);
-                tmp.ResetFrom();
+                tmp.ResetForm();
                 tmp.ShowDialog();
             }
             else

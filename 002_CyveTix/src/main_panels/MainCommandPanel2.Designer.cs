@@ -159,8 +159,8 @@ namespace CyveTix.main_panels
         {
             CyveTix.SmsTemplate form = new CyveTix.SmsTemplate();
             common.setFont(form);
-            string chmPath = "";
-            common.setHelp(form, chmPath);
+            string helpTopic = "";
+            common.setHelp(form, helpTopic);
             form.ShowDialog();
         }
 
@@ -168,8 +168,8 @@ namespace CyveTix.main_panels
         {
             CyveTix.main_panels.KioskSetting form = new CyveTix.main_panels.KioskSetting();
             common.setFont(form);
-            string chmPath = "";
-            common.setHelp(form, chmPath);
+            string helpTopic = "";
+            common.setHelp(form, helpTopic);
             form.ShowDialog();
         }
 
