@@ -162,11 +162,11 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     File.WriteAllText("config.ini", "[POS]\r\nLANG=2\r\n");
-                    toolMain.gType = toolMain.ReadLanguage();
+                    toolMain.language = toolMain.ReadLanguage();
                     var tw = new AutoCheck();
                     Assert.Equal("檢測印表機", Ui.Find<Button>(tw, "button_printer").Text);
                     File.WriteAllText("config.ini", "[POS]\r\nLANG=1\r\n");
-                    toolMain.gType = toolMain.ReadLanguage();
+                    toolMain.language = toolMain.ReadLanguage();
                     Assert.Equal("Check printers", Ui.Find<Button>(new AutoCheck(), "button_printer").Text);
                 });
             }

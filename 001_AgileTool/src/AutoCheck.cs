@@ -37,18 +37,18 @@ namespace AgileTool
         }
 
         /// <summary>
-        /// gType 1 selects English, 2 selects zh-TW, and any other value selects the invariant
+        /// language 1 selects English, 2 selects zh-TW, and any other value selects the invariant
         /// culture, which falls back to the neutral resources. This must run before the Resources
         /// lookups below, because they read CurrentUICulture.
         /// </summary>
         public void InitShow()
         {
             //状态提示
-            if (toolMain.gType == 1)
+            if (toolMain.language == 1)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
             }
-            else if (toolMain.gType == 2)
+            else if (toolMain.language == 2)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("zh-TW");
             }
@@ -167,11 +167,11 @@ namespace AgileTool
         /// </summary>
         private void CheckPos()
         {
-            if (toolMain.gType == 1)
+            if (toolMain.language == 1)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en-US");
             }
-            else if (toolMain.gType == 2)
+            else if (toolMain.language == 2)
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("zh-TW");
             }

@@ -19,7 +19,7 @@ namespace AgileTool
         /// The program's language from config.ini [POS] LANG: 1 English, 2 Traditional Chinese,
         /// anything else the default. Read before AutoCheck is made, as its InitShow reads it.
         /// </summary>
-        public static int gType = ReadLanguage();
+        public static int language = ReadLanguage();
 
         private AutoCheck autoCheck;
         private Button button_close;
