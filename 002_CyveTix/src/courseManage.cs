@@ -254,8 +254,7 @@ namespace CyveTix
             {
                 string sql = "select * from course_group where course_group_id = " + nodeName
                        +" and course_id = "+ e.Node.Parent.Name; 
-                DataTable dtItem = new DataTable();
-                dtItem = database.getTableFromSql(sql);
+                DataTable dtItem = database.getTableFromSql(sql);
                 if (dtItem.Rows.Count > 0)
                 {
                     groupBox_info.Visible = true;
@@ -300,13 +299,13 @@ namespace CyveTix
                 return;
             }
             string strSql = "";
-            string tmp = "-1";
+            string newNodeId = "-1";
             
             OdbcConnection aConnection = database.openConnection();
-            int i = 1;
+            int startId = 1;
             try
             {
-                i = Convert.ToInt32(currentNode.Name.ToString());
+                startId = Convert.ToInt32(currentNode.Name);
             }
             catch (Exception e1)
             {
@@ -315,7 +314,7 @@ namespace CyveTix
             int new_Id = -1;
             if (currentNode.Level == 1 || currentNode.Level == 0)
             {
-                new_Id = database.getId("course_group", "course_group_id", i);
+                new_Id = database.getId("course_group", "course_group_id", startId);
                 if (new_Id == -1)
                 {
                     return ;
@@ -338,18 +337,18 @@ namespace CyveTix
                 OdbcCommand aCommand = new OdbcCommand(strSql, aConnection);
                 aCommand.ExecuteNonQuery();
                 aCommand.Dispose();
-                tmp = new_Id.ToString();
+                newNodeId = new_Id.ToString();
             }
             catch (Exception e2)
             {
                 MessageBox.Show(e2.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (tmp != "-1")
+            if (newNodeId != "-1")
             {
                 System.Windows.Forms.TreeNode addTNode = new System.Windows.Forms.TreeNode(LanguageResources.r_course);
-                addTNode.Name = tmp;
-                addTNode.Text = tmp + "-" + LanguageResources.r_course;
+                addTNode.Name = newNodeId;
+                addTNode.Text = newNodeId + "-" + LanguageResources.r_course;
                 if(currentNode.Level == 0)
                 {
                     addTNode.ImageIndex = 1;
@@ -371,7 +370,7 @@ namespace CyveTix
 
         private void miNewMainMenu_Click(object sender, EventArgs e)
         {
-            string tmp = "-1"; 
+            string newNodeId = "-1"; 
             string strSql = "";
 
             int new_Id = database.getId("course", "course_id", 1);
@@ -387,18 +386,18 @@ namespace CyveTix
                 OdbcCommand aCommand = new OdbcCommand(strSql, aConnection);
                 aCommand.ExecuteNonQuery();
                 aCommand.Dispose();
-                tmp = new_Id.ToString();
+                newNodeId = new_Id.ToString();
             }
             catch (Exception e2)
             {
                 MessageBox.Show(e2.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (tmp != "-1")
+            if (newNodeId != "-1")
             {
                 System.Windows.Forms.TreeNode addTNode = new System.Windows.Forms.TreeNode(LanguageResources.r_course);
-                addTNode.Name = tmp;
-                addTNode.Text = tmp + "-" + LanguageResources.r_course;
+                addTNode.Name = newNodeId;
+                addTNode.Text = newNodeId + "-" + LanguageResources.r_course;
                 addTNode.ImageIndex = 0;
                 treeView1.Nodes.Add(addTNode);
                 treeView1.SelectedNode = addTNode;
@@ -503,10 +502,10 @@ namespace CyveTix
                 int chooseNum = 1;
                 try
                 {
-                    group = Convert.ToInt32(this.textBox_group.Text.ToString());
-                    Convert.ToInt32(this.textBox_id.Text.ToString());
-                    chooseNum = Convert.ToInt32(this.textBox_chooseNum.Text.ToString());
-                    num = Convert.ToSingle(this.textBox_num.Text.ToString());
+                    group = Convert.ToInt32(this.textBox_group.Text);
+                    Convert.ToInt32(this.textBox_id.Text);
+                    chooseNum = Convert.ToInt32(this.textBox_chooseNum.Text);
+                    num = Convert.ToSingle(this.textBox_num.Text);
                 }
                 catch (Exception e1)
                 {
@@ -641,7 +640,7 @@ namespace CyveTix
                 return;
             }
             preId = e.Label.Substring(0, e.Label.IndexOf("-"));
-            string foo;
+            string sql;
             string preName = e.Label.Substring(e.Label.IndexOf("-") + 1);
             if (nodeTobeEdited.Level == 0 || nodeTobeEdited.Level == 1)
             {
@@ -655,18 +654,17 @@ namespace CyveTix
 
             if (oldNodeName != preId)
             {
-                DataTable dtId = new DataTable();
-                foo = "select * from ";
+                sql = "select * from ";
                 if(curNode.Level == 0)
                 {
-                    foo += "course where course_id=" + preId;
+                    sql += "course where course_id=" + preId;
                 }
                 else if(curNode.Level == 1)
                 {
-                    foo += "course_group where course_group_id=" + preId;
-                    foo+= " and course_id = "+ curNode.Parent.Name;
+                    sql += "course_group where course_group_id=" + preId;
+                    sql+= " and course_id = "+ curNode.Parent.Name;
                 }
-                dtId = database.getTableFromSql(foo);
+                DataTable dtId = database.getTableFromSql(sql);
                 if (dtId.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning); // "取消当前编辑。所要使用的节点编号已存在！"
@@ -677,20 +675,20 @@ namespace CyveTix
             }
             if (curNode.Level == 0)
             {
-                foo = "update course set course_id=" + preId;
-                foo += ",course_name_1= ?";
-                foo += " where course_id=" + oldNodeName;
-                getTableWithParameters(foo, preName);
-                foo = "update course_group set course_id = " + preId;
-                foo += " where course_id = " + oldNodeName;
-                database.getTableFromSql(foo);
+                sql = "update course set course_id=" + preId;
+                sql += ",course_name_1= ?";
+                sql += " where course_id=" + oldNodeName;
+                getTableWithParameters(sql, preName);
+                sql = "update course_group set course_id = " + preId;
+                sql += " where course_id = " + oldNodeName;
+                database.getTableFromSql(sql);
             }
             else if (curNode.Level == 1)
             {
-                foo = "update course_group set course_group_id=" + preId;
-                foo += " where course_group_id=" + oldNodeName;
-                foo += " and course_id =" + curNode.Parent.Name;
-                database.getTableFromSql(foo);
+                sql = "update course_group set course_group_id=" + preId;
+                sql += " where course_group_id=" + oldNodeName;
+                sql += " and course_id =" + curNode.Parent.Name;
+                database.getTableFromSql(sql);
             }
 
 
@@ -888,7 +886,7 @@ namespace CyveTix
             }
         }
 
-        private void itemManage_KeyDown(object sender, KeyEventArgs e)
+        private void courseManage_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData.Equals(Keys.F2) && curNode != null)
             {
@@ -912,7 +910,7 @@ namespace CyveTix
 
         private void comboBox_items_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.textBox_name.Text = comboBox_items.Text.ToString();
+            this.textBox_name.Text = comboBox_items.Text;
             this.comboBox_unit.Items.Clear();
             string sql = "select unit_1,unit_2,unit_3,unit_4,unit_5 from menu_item";
             sql += " where item_id = " + this.comboBox_items.SelectedValue;
@@ -1522,7 +1520,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "courseManage";
             this.Text = "courseManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.itemManage_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.courseManage_KeyDown);
             this.groupBox_info.ResumeLayout(false);
             this.groupBox_info.PerformLayout();
             this.groupBox_group.ResumeLayout(false);
