@@ -123,7 +123,7 @@ namespace CyveTix {
 
             }
 
-            this.curNode = (TreeNode)e.Node;
+            this.curNode = e.Node;
             this.label_fullpath.Text = e.Node.FullPath;
 
 
@@ -151,20 +151,20 @@ namespace CyveTix {
             TreeNode parent = treeView1.SelectedNode;
             string Sql = "";
             OdbcConnection conn = database.openConnection();
-            int nRlt = 1;
+            int startId = 1;
             try {
-                nRlt = Convert.ToInt32(parent.Name);
+                startId = Convert.ToInt32(parent.Name);
             } catch (Exception e0) {
                 e0.GetBaseException();
             }
 
-            int maxid = database.getId("rvc_center", "rvc_center_id", nRlt);
-            if (maxid == -1) {
+            int newId = database.getId("rvc_center", "rvc_center_id", startId);
+            if (newId == -1) {
                 return;
             }
 
             Sql = "insert into rvc_center(rvc_center_id,rvc_center_name)";
-            Sql = Sql + " values('" + maxid + "'," + "'" + LanguageResources.r_rvcCenter + "'" + ")";
+            Sql = Sql + " values('" + newId + "'," + "'" + LanguageResources.r_rvcCenter + "'" + ")";
 
             try { OdbcCommand mCom = new OdbcCommand(Sql, conn);
 
@@ -176,10 +176,10 @@ namespace CyveTix {
 
             }
 
-            if (maxid != -1) {
+            if (newId != -1) {
                 TreeNode nnode = new TreeNode(LanguageResources.r_rvcCenter);
-                nnode.Name = maxid.ToString();
-                nnode.Text = Convert.ToString(maxid) + "-" + LanguageResources.r_rvcCenter;
+                nnode.Name = newId.ToString();
+                nnode.Text = Convert.ToString(newId) + "-" + LanguageResources.r_rvcCenter;
                 this.treeView1.Nodes.Add(nnode);
                 this.treeView1.SelectedNode = nnode;
             }
@@ -279,7 +279,7 @@ namespace CyveTix {
             TreeNode cNode = e.Node;
 
             string oldLabel = cNode.Name;
-            string tempL;
+            string newId;
             if (null != e.Label) {
                 if (e.Label.Length > 0) {
                     try {
@@ -290,8 +290,8 @@ namespace CyveTix {
 
                             return;
                         }
-                        tempL = e.Label.Substring(0, e.Label.IndexOf("-"));
-                        Convert.ToInt32(tempL);
+                        newId = e.Label.Substring(0, e.Label.IndexOf("-"));
+                        Convert.ToInt32(newId);
 
                     } catch (Exception e1) {
                         e.CancelEdit = true;
@@ -317,10 +317,10 @@ namespace CyveTix {
                 return;
             }
 
-            tempL = e.Label.Substring(0, e.Label.IndexOf("-"));
-            string tempName = e.Label.Substring(e.Label.IndexOf("-") + 1);
+            newId = e.Label.Substring(0, e.Label.IndexOf("-"));
+            string newName = e.Label.Substring(e.Label.IndexOf("-") + 1);
 
-            if (tempName.Length > textBox_name.MaxLength) {
+            if (newName.Length > textBox_name.MaxLength) {
                 e.CancelEdit = true;
                 MessageBox.Show(LanguageResources.str_note_maxlength + textBox_name.MaxLength, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Node.BeginEdit();
@@ -328,8 +328,8 @@ namespace CyveTix {
                 return;
             }
 
-            if (oldLabel != tempL) {
-                if (database.getTableFromSql("select * from rvc_center where rvc_center_id=" + tempL).Rows.Count > 0) {
+            if (oldLabel != newId) {
+                if (database.getTableFromSql("select * from rvc_center where rvc_center_id=" + newId).Rows.Count > 0) {
                     e.CancelEdit = true;
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     e.Node.BeginEdit();
@@ -340,23 +340,23 @@ namespace CyveTix {
 
 
 
-            database.getTableFromSql("update rvc_center set rvc_center_id=" + tempL + ",rvc_center_name= '" + common.DbFormatStr(tempName)
+            database.getTableFromSql("update rvc_center set rvc_center_id=" + newId + ",rvc_center_name= '" + common.DbFormatStr(newName)
                 + "' where rvc_center_id=" + oldLabel);
 
-            database.getTableFromSql("update serving_rvc_class set rvc_center_id=" + tempL
+            database.getTableFromSql("update serving_rvc_class set rvc_center_id=" + newId
                 + " where rvc_center_id=" + oldLabel);
 
-            database.getTableFromSql("update tables set rvc_center_id=" + tempL
+            database.getTableFromSql("update tables set rvc_center_id=" + newId
                 + " where rvc_center_id=" + oldLabel);
 
-            database.getTableFromSql("update user_workstations set revenue_center=" + tempL
+            database.getTableFromSql("update user_workstations set revenue_center=" + newId
                 + " where revenue_center=" + oldLabel);
 
-            cNode.Name = tempL;
-            cNode.Text = cNode.Name + "-" + tempName;
+            cNode.Name = newId;
+            cNode.Text = cNode.Name + "-" + newName;
 
-            textBox_id.Text = tempL;
-            textBox_name.Text = tempName;
+            textBox_id.Text = newId;
+            textBox_name.Text = newName;
 
             treeView1.SelectedNode = cNode;
             this.curNode = cNode;
