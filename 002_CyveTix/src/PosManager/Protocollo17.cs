@@ -360,12 +360,12 @@ namespace PosManager
             byte[] b = new byte[1024];
             checked
             {
-                b[index++] = 6;
-                b[index++] = 3;
+                b[index++] = ACK;
+                b[index++] = ETX;
                 // Computed before the slot is written, so the check covers only ACK and ETX: 0x7F
                 // ^ 0x06 ^ 0x03 = 0x7A.
-                byte b2 = calcCrcLoop(index, 0, ref b);
-                b[index++] = b2;
+                byte crc = calcCrcLoop(index, 0, ref b);
+                b[index++] = crc;
                 return b;
             }
         }
@@ -377,11 +377,11 @@ namespace PosManager
             checked
             {
                 arrayToSend[index++] = STX;
-                var maketStream = Encoding.ASCII.GetBytes(_idTerm);
+                var idTerm = Encoding.ASCII.GetBytes(_idTerm);
                 var finalIndex = _idTerm.Length - 1;
                 for (int i = 0; i <= finalIndex; i++)
                 {
-                    arrayToSend[index++] = maketStream[i];
+                    arrayToSend[index++] = idTerm[i];
                 }
                 arrayToSend[index++] = 48;
                 arrayToSend[index++] = Convert.ToByte('E');
@@ -397,11 +397,11 @@ namespace PosManager
             byte[] arrayToSend = new byte[1024];
             index = 0;
             arrayToSend[index++] = STX;
-            var maketStream = Encoding.ASCII.GetBytes(_idTerm);
+            var idTerm = Encoding.ASCII.GetBytes(_idTerm);
             var finalIndex = _idTerm.Length - 1;
             for (int i = 0; i <= finalIndex; i++)
             {
-                arrayToSend[index++] = maketStream[i];
+                arrayToSend[index++] = idTerm[i];
             }
             arrayToSend[index++] = 48;
             arrayToSend[index++] = Convert.ToByte('X');
