@@ -74,29 +74,29 @@ namespace CyveTix.main_panels
         }
         private void ll_gmy_LinkClicked(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.AllergenManage itemConsumeLimit = new CyveTix.main_panels.AllergenManage();
-            common.setFont(itemConsumeLimit);
+            CyveTix.main_panels.AllergenManage dialog_allergenManage = new CyveTix.main_panels.AllergenManage();
+            common.setFont(dialog_allergenManage);
             string chmPath = LanguageResources.help_dlg_allergen;
-            common.setHelp(itemConsumeLimit, chmPath);
-            itemConsumeLimit.ShowDialog();
+            common.setHelp(dialog_allergenManage, chmPath);
+            dialog_allergenManage.ShowDialog();
         }
         private void ll_ztgl_Click(object sender, System.EventArgs e)
         {
-            CyveTix.tables itemConsumeLimit = new CyveTix.tables();
-            common.setFont(itemConsumeLimit);
+            CyveTix.tables dialog_tables = new CyveTix.tables();
+            common.setFont(dialog_tables);
             string chmPath = LanguageResources.help_dlg_ztgl;
-            common.setHelp(itemConsumeLimit, chmPath);
-            itemConsumeLimit.MoveLocation();
-            itemConsumeLimit.ShowDialog();
+            common.setHelp(dialog_tables, chmPath);
+            dialog_tables.MoveLocation();
+            dialog_tables.ShowDialog();
         }
         private void ll_ktxf_Click(object sender, System.EventArgs e)
         {
-            CyveTix.main_panels.defaultItems itemConsumeLimit = new CyveTix.main_panels.defaultItems();
-            common.setFont(itemConsumeLimit);
+            CyveTix.main_panels.defaultItems dialog_defaultItems = new CyveTix.main_panels.defaultItems();
+            common.setFont(dialog_defaultItems);
             string chmPath = LanguageResources.help_dlg_ktgl;
-            common.setHelp(itemConsumeLimit, chmPath);
-            itemConsumeLimit.MoveLocation();
-            itemConsumeLimit.ShowDialog();
+            common.setHelp(dialog_defaultItems, chmPath);
+            dialog_defaultItems.MoveLocation();
+            dialog_defaultItems.ShowDialog();
         }
 
         private void ll_cpfl_LinkClicked(object sender, System.EventArgs e)
@@ -109,19 +109,19 @@ namespace CyveTix.main_panels
         }
         private void ll_ggsd_LinkClicked(object sender, System.EventArgs e)
         {
-            ItemUnit dialog_classifyItemFlow = new ItemUnit();
-            common.setFont(dialog_classifyItemFlow);
+            ItemUnit dialog_itemUnit = new ItemUnit();
+            common.setFont(dialog_itemUnit);
             string chmPath = LanguageResources.help_dlg_ggsd;
-            common.setHelp(dialog_classifyItemFlow, chmPath);
-            dialog_classifyItemFlow.ShowDialog();
+            common.setHelp(dialog_itemUnit, chmPath);
+            dialog_itemUnit.ShowDialog();
         }
         private void ll_fwf_LinkClicked(object sender, System.EventArgs e)
         {
-            itemService dialog_employeeSeat = new itemService();
-            common.setFont(dialog_employeeSeat);
+            itemService dialog_itemService = new itemService();
+            common.setFont(dialog_itemService);
             string chmPath = LanguageResources.help_dlg_fwf;
-            common.setHelp(dialog_employeeSeat, chmPath);
-            dialog_employeeSeat.ShowDialog();
+            common.setHelp(dialog_itemService, chmPath);
+            dialog_itemService.ShowDialog();
         }
         private void ll_zf_LinkClicked(object sender, System.EventArgs e)
         {
