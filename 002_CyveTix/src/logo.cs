@@ -165,20 +165,20 @@ namespace CyveTix
             // constructor adds "http:" back. The textbox holds the full address, and the picture
             // handler receives it.
             string text = this.textBox_img1_url.Text.Replace(this.prefix, "").Replace(this.httpsPrefix, "");
-            string str = "update restaurant_takeout_info set ";
+            string sql = "update restaurant_takeout_info set ";
             // An empty textbox, after Clear or with no picture ever set, writes an empty string
             // rather than NULL.
             if (string.IsNullOrEmpty(text))
             {
-                str = str + "img_logo = ''";
+                sql = sql + "img_logo = ''";
             }
             else
             {
                 // Backslashes are doubled and single quotes doubled so the value stays one string
                 // literal inside the hand-built UPDATE statement.
-                str = str + "img_logo = '" + text.Replace("\\", "\\\\").Replace("'", "''") + "'";
+                sql = sql + "img_logo = '" + text.Replace("\\", "\\\\").Replace("'", "''") + "'";
             }
-            database.getTableFromSql(str);
+            database.getTableFromSql(sql);
         }
 
         private void pictureBox_img1_Click(object sender, EventArgs e)

@@ -42,8 +42,7 @@ namespace CyveTix.KIOSK
             KioskClassImage image = new KioskClassImage();
 
             common.setFont(image);
-            String str = LanguageResources.help_dlg_kiosk;
-            common.setHelp(image, str);
+            common.setHelp(image, LanguageResources.help_dlg_kiosk);
             // Modal, so the panel waits until the image dialog is closed.
             image.ShowDialog();
         }

@@ -14,8 +14,7 @@ namespace CyveTix.online_ordering_panels {
 
             // Only the first row is read; with no rows the text box stays empty.
             string sqlSentence = "select * from restaurant_takeout_info limit 1";
-            DataTable dt = new DataTable();
-            dt = database.getTableFromSql(sqlSentence);
+            DataTable dt = database.getTableFromSql(sqlSentence);
 
             if (dt.Rows.Count > 0) {
              
