@@ -164,22 +164,22 @@ namespace CyveTix
                     node.Text = node.Name + "-" + dataTable.Rows[i][1].ToString();
                     node.ImageIndex = 0;
 
-                    DataTable dataTable1 = database.getTableFromSql("select * from tables"
+                    DataTable rvcTables = database.getTableFromSql("select * from tables"
                                                             + " WHERE rvc_center_id=" + dataTable.Rows[i][0].ToString() + " and table_id > 0");
 
-                    if (dataTable1 != null && dataTable1.Rows.Count > 0)
+                    if (rvcTables != null && rvcTables.Rows.Count > 0)
                     {
-                        for (int j = 0; j < dataTable1.Rows.Count; j++)
+                        for (int j = 0; j < rvcTables.Rows.Count; j++)
                         {
                             TreeNode temNode = new TreeNode();
-                            temNode.Name = dataTable1.Rows[j][0].ToString();
-                            temNode.Text = temNode.Name + "-" + dataTable1.Rows[j][1].ToString();
+                            temNode.Name = rvcTables.Rows[j][0].ToString();
+                            temNode.Text = temNode.Name + "-" + rvcTables.Rows[j][1].ToString();
                             temNode.ImageIndex = 1;
 
                             node.Nodes.Add((TreeNode)temNode.Clone());
                         }
                     }
-                    treeView1.Nodes.Add(((TreeNode)node.Clone()));
+                    treeView1.Nodes.Add((TreeNode)node.Clone());
                 }
             }
             if (treeView1.Nodes.Count > 0)
@@ -248,17 +248,17 @@ namespace CyveTix
             {
                 string strSql = "select * from rvc_center where rvc_center_id=" + curNode.Name;
 
-                DataTable WorkstationsTem = database.getTableFromSql(strSql);
-                if (WorkstationsTem.Rows.Count > 0)
+                DataTable rvcRows = database.getTableFromSql(strSql);
+                if (rvcRows.Rows.Count > 0)
                 {
-                    comboBox_rvcLimited.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["consumption_limit"].ToString());
+                    comboBox_rvcLimited.SelectedValue = database.ParseInt(rvcRows.Rows[0]["consumption_limit"].ToString());
                     if (comboBox_rvcLimited.SelectedValue == null)
                     {
                         comboBox_rvcLimited.Text = "";
                         comboBox_rvcLimited.SelectedValue = -1;
                     }
                     //条目打印
-                    comboBox_rowmenuPrinter.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["row_menu_printer"].ToString());
+                    comboBox_rowmenuPrinter.SelectedValue = database.ParseInt(rvcRows.Rows[0]["row_menu_printer"].ToString());
                     if (comboBox_rowmenuPrinter.SelectedValue == null)
                     {
                         comboBox_rowmenuPrinter.Text = "";
@@ -272,28 +272,28 @@ namespace CyveTix
             {
                 string strSql = "select * from tables where table_id=" + curNode.Name;
 
-                DataTable WorkstationsTem = database.getTableFromSql(strSql);
-                if (WorkstationsTem.Rows.Count > 0)
+                DataTable tableRows = database.getTableFromSql(strSql);
+                if (tableRows.Rows.Count > 0)
                 {
-                    textBox_num.Text = WorkstationsTem.Rows[0]["seat_num"].ToString();
-                    textBox_floor.Text = WorkstationsTem.Rows[0]["floor"].ToString();
-                    textBox_des.Text = WorkstationsTem.Rows[0]["description"].ToString();
+                    textBox_num.Text = tableRows.Rows[0]["seat_num"].ToString();
+                    textBox_floor.Text = tableRows.Rows[0]["floor"].ToString();
+                    textBox_des.Text = tableRows.Rows[0]["description"].ToString();
 
-                    comboBox_table_status.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["table_status"].ToString());
+                    comboBox_table_status.SelectedValue = database.ParseInt(tableRows.Rows[0]["table_status"].ToString());
                     if (comboBox_table_status.SelectedValue == null)
                     {
                         comboBox_table_status.Text = "";
                         comboBox_table_status.SelectedValue = -1;
                     }
 
-                    comboBox_rvc.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["rvc_center_id"].ToString());
+                    comboBox_rvc.SelectedValue = database.ParseInt(tableRows.Rows[0]["rvc_center_id"].ToString());
                     if (comboBox_rvc.SelectedValue == null)
                     {
                         comboBox_rvc.Text = "";
                         comboBox_rvc.SelectedValue = -1;
                     }
 
-                    comboBox_consume.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["consumption_limit"].ToString());
+                    comboBox_consume.SelectedValue = database.ParseInt(tableRows.Rows[0]["consumption_limit"].ToString());
                     if (comboBox_consume.SelectedValue == null)
                     {
                         comboBox_consume.Text = "";
@@ -301,7 +301,7 @@ namespace CyveTix
                     }
 
                     //桌子条目打印
-                    comboBox_tableRowPrinter.SelectedValue = database.ParseInt(WorkstationsTem.Rows[0]["row_menu_printer"].ToString());
+                    comboBox_tableRowPrinter.SelectedValue = database.ParseInt(tableRows.Rows[0]["row_menu_printer"].ToString());
                     if (comboBox_tableRowPrinter.SelectedValue == null)
                     {
                         comboBox_tableRowPrinter.Text = "";
@@ -331,32 +331,32 @@ namespace CyveTix
             if (node == null) 
                 return;
 
-            string num = "1";
+            string rvcId = "1";
             if (node.Level == 0)//dtType
             {
-                num = node.Name;
+                rvcId = node.Name;
             }
             else
             {
-                num = node.Parent.Name;
+                rvcId = node.Parent.Name;
             }
             string strSql = "";
             OdbcConnection DbConnection = database.openConnection();
-            int id1 = 1; 
+            int startId = 1; 
             try
             {
-                id1 =  Convert.ToInt32(node.Name);
+                startId =  Convert.ToInt32(node.Name);
             }
             catch (Exception ex)
             {
                 ex.GetBaseException();
             }
 
-            int id = database.getId("tables", "table_id", id1);
+            int id = database.getId("tables", "table_id", startId);
             if (id == -1) 
                 return;
             strSql = "insert into tables(table_id,table_name,table_status,rvc_center_id,seat_num,consumption_limit)";
-            strSql += " values('" + id + "','" + LanguageResources.r_tables + "'," + 1 + "," + num + ",8,-1)";
+            strSql += " values('" + id + "','" + LanguageResources.r_tables + "'," + 1 + "," + rvcId + ",8,-1)";
 
             try
             {
@@ -367,7 +367,7 @@ namespace CyveTix
             }
             catch (Exception errdb)
             {
-                MessageBox.Show((errdb.ToString()),
+                MessageBox.Show(errdb.ToString(),
                                      LanguageResources.login_note,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
@@ -531,7 +531,7 @@ namespace CyveTix
                 return 0;
             }
             int rtValue = 0;
-            string temStr = curNode.Name;
+            string curNodeId = curNode.Name;
 
             if (curNode.Name == "")
                 return 0;
@@ -566,11 +566,11 @@ namespace CyveTix
             if (curNode.Level == 1)
             {
                 strSql = "update tables set table_name='";
-                strSql += common.DbFormatStr((textBox_name.Text)) + "',";
+                strSql += common.DbFormatStr(textBox_name.Text) + "',";
 
-                strSql += " seat_num='" + (textBox_num.Text) + "',";
-                strSql += " floor='" + (textBox_floor.Text) + "',";
-                strSql += " description='" + common.DbFormatStr((textBox_des.Text)) + "',";
+                strSql += " seat_num='" + textBox_num.Text + "',";
+                strSql += " floor='" + textBox_floor.Text + "',";
+                strSql += " description='" + common.DbFormatStr(textBox_des.Text) + "',";
 
                 if (comboBox_table_status.SelectedValue != null)
                     strSql += " table_status=" + comboBox_table_status.SelectedValue + "";
@@ -592,12 +592,12 @@ namespace CyveTix
                 else
                     strSql = strSql + " ,row_menu_printer=-1 ";
 
-                strSql += " where table_id=" + temStr;
+                strSql += " where table_id=" + curNodeId;
             }
             else
             {
                 strSql = "update rvc_center set rvc_center_name='";
-                strSql += common.DbFormatStr((textBox_name.Text)) + "'";
+                strSql += common.DbFormatStr(textBox_name.Text) + "'";
 
                 if (comboBox_rvcLimited.SelectedValue != null)
                     strSql += " ,consumption_limit=" + comboBox_rvcLimited.SelectedValue + "";
@@ -609,7 +609,7 @@ namespace CyveTix
                 else
                     strSql = strSql + " ,row_menu_printer=-1 ";
 
-                strSql += " where rvc_center_id=" + temStr;
+                strSql += " where rvc_center_id=" + curNodeId;
             }
             database.getTableFromSql(strSql);
 
@@ -669,8 +669,8 @@ namespace CyveTix
                             return;
                         }
 
-                        string temStr = common.ToDBC(e.Label.Substring(0, e.Label.IndexOf("-")));
-                        if (Convert.ToInt32(temStr) <= 0)
+                        string idPart = common.ToDBC(e.Label.Substring(0, e.Label.IndexOf("-")));
+                        if (Convert.ToInt32(idPart) <= 0)
                         {
                             MessageBox.Show(LanguageResources.str_note_wrong_idname,
                                             LanguageResources.login_note,
@@ -707,7 +707,7 @@ namespace CyveTix
 
             if (e.Label == node.Text) return;
 
-            string newName = common.ToDBC(e.Label.Substring(0, e.Label.IndexOf("-")));
+            string newId = common.ToDBC(e.Label.Substring(0, e.Label.IndexOf("-")));
             string strSql;
             string strName = e.Label.Substring(e.Label.IndexOf("-") + 1);
 
@@ -721,22 +721,22 @@ namespace CyveTix
                 return;
             }
 
-            if (OldId != newName)
+            if (OldId != newId)
             {
                 if (node.Level == 1)
                 {
                     strSql = "select * from tables where table_id=";
-                    strSql += (newName);
+                    strSql += newId;
                 }
                 else
                 {
                     strSql = "select * from rvc_center where rvc_center_id=";
-                    strSql += (newName);
+                    strSql += newId;
                 }
 
-                DataTable tableTem1 = database.getTableFromSql(strSql);
+                DataTable sameIdRows = database.getTableFromSql(strSql);
 
-                if (tableTem1.Rows.Count > 0)
+                if (sameIdRows.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist,
                     LanguageResources.login_note,
@@ -750,30 +750,30 @@ namespace CyveTix
 
             if (node.Level == 1)
             {
-                strSql = "update tables set table_id=" + (newName);
-                strSql += ",table_name= '" + common.DbFormatStr((strName));
+                strSql = "update tables set table_id=" + newId;
+                strSql += ",table_name= '" + common.DbFormatStr(strName);
                 strSql += "' where table_id=" + OldId;
                 database.getTableFromSql(strSql);
             }
             else
             {
-                strSql = "update rvc_center set rvc_center_id=" + (newName);
-                strSql += ",rvc_center_name= '" + common.DbFormatStr((strName));
+                strSql = "update rvc_center set rvc_center_id=" + newId;
+                strSql += ",rvc_center_name= '" + common.DbFormatStr(strName);
                 strSql += "' where rvc_center_id=" + OldId;
                 database.getTableFromSql(strSql);
 
 
-                strSql = "update serving_rvc_class set rvc_center_id=" + (newName);
+                strSql = "update serving_rvc_class set rvc_center_id=" + newId;
                 strSql += " where rvc_center_id=" + OldId;
                 database.getTableFromSql(strSql);
 
 
-                strSql = "update tables set rvc_center_id=" + (newName);
+                strSql = "update tables set rvc_center_id=" + newId;
                 strSql += " where rvc_center_id=" + OldId;
                 database.getTableFromSql(strSql);
 
 
-                strSql = "update user_workstations set revenue_center=" + (newName);
+                strSql = "update user_workstations set revenue_center=" + newId;
                 strSql += " where revenue_center=" + OldId;
                 database.getTableFromSql(strSql);
 
@@ -781,9 +781,9 @@ namespace CyveTix
                 ChangeRvc();
             }
 
-            node.Name = (newName);
+            node.Name = newId;
             node.Text = node.Name + "-" + strName;
-            textBox_id.Text = (newName);
+            textBox_id.Text = newId;
             textBox_name.Text = strName;
             treeView1.SelectedNode = node;
             curNode = node;
@@ -817,8 +817,8 @@ namespace CyveTix
 
             string strSql = "";
             OdbcConnection DbConnection = database.openConnection();
-            int id1 = 1;
-            int id = database.getId("rvc_center", "rvc_center_id", id1);
+            int startId = 1;
+            int id = database.getId("rvc_center", "rvc_center_id", startId);
             if (id == -1) return;
 
             strSql = "insert into rvc_center(rvc_center_id,rvc_center_name)";
@@ -834,7 +834,7 @@ namespace CyveTix
             }
             catch (Exception errdb)
             {
-                MessageBox.Show((errdb.ToString()),
+                MessageBox.Show(errdb.ToString(),
                                      LanguageResources.login_note,
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
@@ -883,10 +883,9 @@ namespace CyveTix
             if (curNode == null || curNode.Level != 1) return;
 
             string rvcId = ((ToolStripMenuItem)sender).Name;
-            TreeNode curNode_nFrom = new TreeNode();
+            TreeNode curNode_nFrom = curNode.Parent;
             TreeNode curNode_nTo = null;
 
-            curNode_nFrom = curNode.Parent;
             if (curNode_nFrom.Name == rvcId) return;
 
             for (int i = 0; i < treeView1.Nodes.Count; i++)
@@ -910,24 +909,24 @@ namespace CyveTix
 
         private void ChangeRvc()
         {
-            DataTable rvtTable = database.getTableFromSql("select * from rvc_center");
+            DataTable rvcTable = database.getTableFromSql("select * from rvc_center");
 
             toolStripMenuItem1.DropDownItems.Clear();
 
-            if (rvtTable != null && rvtTable.Rows.Count > 0)
+            if (rvcTable != null && rvcTable.Rows.Count > 0)
             {
-                for (int i = 0; i < rvtTable.Rows.Count; i++)
+                for (int i = 0; i < rvcTable.Rows.Count; i++)
                 {
-                    ToolStripMenuItem tem = new ToolStripMenuItem();
-                    tem.Name = rvtTable.Rows[i]["rvc_center_id"].ToString();
-                    tem.Text = rvtTable.Rows[i]["rvc_center_id"].ToString() + "-" + rvtTable.Rows[i]["rvc_center_name"].ToString();
-                    tem.Click += new EventHandler(MoveRvc);
-                    toolStripMenuItem1.DropDownItems.Add(tem);
+                    ToolStripMenuItem rvcMenuItem = new ToolStripMenuItem();
+                    rvcMenuItem.Name = rvcTable.Rows[i]["rvc_center_id"].ToString();
+                    rvcMenuItem.Text = rvcTable.Rows[i]["rvc_center_id"].ToString() + "-" + rvcTable.Rows[i]["rvc_center_name"].ToString();
+                    rvcMenuItem.Click += new EventHandler(MoveRvc);
+                    toolStripMenuItem1.DropDownItems.Add(rvcMenuItem);
                 }
 
-                if (rvtTable != null && rvtTable.Rows.Count > 0)
+                if (rvcTable != null && rvcTable.Rows.Count > 0)
                 {
-                    this.comboBox_rvc.DataSource = rvtTable.Copy();
+                    this.comboBox_rvc.DataSource = rvcTable.Copy();
                     this.comboBox_rvc.DisplayMember = "rvc_center_name";
                     this.comboBox_rvc.ValueMember = "rvc_center_id";
                 }
