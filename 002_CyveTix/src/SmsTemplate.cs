@@ -101,14 +101,14 @@ namespace CyveTix
          curNode = e.Node;
          this.label_fullpath.Text = e.Node.FullPath;
          this.textBox_id.Text = e.Node.Name;
-         string str = e.Node.Text;
+         string name = e.Node.Text;
          // Text has the form "id-name". For Name "3" and Text "3-Preorder", cutting 3+1 characters
          // leaves "Preorder". A blank Text is no longer than the Name and stays empty.
-         if (str.Length > e.Node.Name.Length)
+         if (name.Length > e.Node.Name.Length)
          {
-            str = str.Substring(e.Node.Name.Length + 1);
+            name = name.Substring(e.Node.Name.Length + 1);
          }
-         this.textBox_name.Text = str;
+         this.textBox_name.Text = name;
          long smsId;
          // Non-numeric names stop here, so the query only ever receives a parsed long.
          if (!long.TryParse(curNode.Name, out smsId))

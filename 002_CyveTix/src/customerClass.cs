@@ -112,9 +112,9 @@ namespace CyveTix
                 if (e.Node.Name != this.curNode.Name || e.Node.Level != this.curNode.Level)
                 {
                     // 检查是否修改了表格
-                    int i = this.saveToTable();
+                    int saveResult = this.saveToTable();
                     // 保存失败
-                    if (i == -1)
+                    if (saveResult == -1)
                     {
                         //还原工作节点
                         this.treeView1.SelectedNode = this.curNode;
@@ -133,13 +133,12 @@ namespace CyveTix
 
             this.label_fullpath.Text = e.Node.FullPath;
 
-            string id = e.Node.Name;
-            this.textBox_id.Text = id;
+            this.textBox_id.Text = e.Node.Name;
 
             // 取分类名称
-            string s = e.Node.Text;
-            s = s.Substring(e.Node.Name.Length + 1);
-            this.textBox_name.Text = s;
+            string name = e.Node.Text;
+            name = name.Substring(e.Node.Name.Length + 1);
+            this.textBox_name.Text = name;
 
 
             database.getTableFromSql("select * from customer_class where customer_class_id=" + this.curNode.Name);
@@ -159,16 +158,16 @@ namespace CyveTix
 			System.Windows.Forms.TreeNode selectedNode = this.treeView1.SelectedNode;
 			string sql = "";
 			OdbcConnection conn = database.openConnection();
-			int own_id = 1;
+			int startId = 1;
 			try
 			{
-				own_id = Convert.ToInt32(selectedNode.Name);
+				startId = Convert.ToInt32(selectedNode.Name);
 			}
 			catch (Exception ex)
 			{
 				ex.GetBaseException();
 			}
-			int new_id = database.getId("customer_class", "customer_class_id", own_id);
+			int new_id = database.getId("customer_class", "customer_class_id", startId);
 			if (new_id == -1)//无法创建新节点
 			{
 				return;
@@ -380,7 +379,7 @@ namespace CyveTix
 			e.Node.BeginEdit();
 		}
 
-		private void reportMain_KeyDown(object sender, KeyEventArgs e)
+		private void customerClass_KeyDown(object sender, KeyEventArgs e)
 		{
 			// F2修改当前节点
 			if (e.KeyData.Equals(System.Windows.Forms.Keys.F2) && this.curNode != null)
@@ -600,7 +599,7 @@ namespace CyveTix
 			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.Name = "customerClass";
 			this.Text = "itemManage";
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.reportMain_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.customerClass_KeyDown);
 			this.contextMenuOfTv.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();

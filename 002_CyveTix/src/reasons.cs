@@ -48,7 +48,7 @@ namespace CyveTix
         {
 
             InitializeComponent();
-            treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetConnectionText);
+            treeView1.moveHandler = new MyTreeView.myMethodDelegate(GetMoveMessage);
             initItem();
             initData();
 
@@ -144,7 +144,7 @@ namespace CyveTix
         /// <summary>
         /// Returns an empty string for every pair of nodes.
         /// </summary>
-        public string GetConnectionText(TreeNode nFrom, TreeNode nTo)
+        public string GetMoveMessage(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }
@@ -177,11 +177,11 @@ namespace CyveTix
             label_fullpath.Text = e.Node.FullPath;
 
             textBox_id.Text = e.Node.Name;
-            String str = e.Node.Text;
+            String name = e.Node.Text;
             // Node text is always "id-name", so skipping Name.Length + 1 characters drops the id
             // and the dash. For example, Name "12" and Text "12-Cold dish" give "Cold dish".
-            str = str.Substring(e.Node.Name.Length + 1);
-            textBox_name.Text = str;
+            name = name.Substring(e.Node.Name.Length + 1);
+            textBox_name.Text = name;
 
             DataTable table_ = database.getTableFromSql("select * from reasons where reason_id=" + curNode.Name);
             if (table_.Rows.Count > 0)
@@ -248,16 +248,16 @@ namespace CyveTix
 
             // The fallback of 1 is used when nothing is selected or the selected Name is not
             // numeric. Both cases throw inside the try and are swallowed.
-            int parent_id = 1;
+            int startId = 1;
             try
             {
-                parent_id = Convert.ToInt32(tn.Name);
+                startId = Convert.ToInt32(tn.Name);
             }
             catch (Exception ex)
             {
                 ex.GetBaseException();
             }
-            int id = database.getId("reasons", "reason_id", parent_id);
+            int id = database.getId("reasons", "reason_id", startId);
             // -1 from getId aborts before any row is inserted.
             if (id == -1)
             {
@@ -442,7 +442,7 @@ namespace CyveTix
         {
             TreeNode node = e.Node;
             string oldID = node.Name;
-            string sLabel;
+            string newId;
 
             //Avoid a NullReference exception:
             if (e.Label != null)
@@ -453,8 +453,8 @@ namespace CyveTix
                     {
                         if (e.Label.IndexOf("-") > 0)
                         {
-                            sLabel = e.Label.Substring(0, e.Label.IndexOf("-"));
-                            Convert.ToInt32(sLabel);//如果不成功，就弹出异常
+                            newId = e.Label.Substring(0, e.Label.IndexOf("-"));
+                            Convert.ToInt32(newId);//如果不成功，就弹出异常
                         }
                         else
                         {
@@ -488,7 +488,7 @@ namespace CyveTix
             {
                 return;
             }
-            sLabel = e.Label.Substring(0, e.Label.IndexOf("-"));
+            newId = e.Label.Substring(0, e.Label.IndexOf("-"));
             string sName = e.Label.Substring(e.Label.IndexOf("-") + 1);
             //如果修改的长度超出，则返回
             if (sName.Length > textBox_name.MaxLength)
@@ -499,10 +499,9 @@ namespace CyveTix
                 return;
             }
             //如果ID号不同，而且修改的ID号已经存在，则返回
-            if (oldID != sLabel)
+            if (oldID != newId)
             {
-                DataTable table_ = new System.Data.DataTable();
-                table_ = database.getTableFromSql("select * from reasons where reason_id=" + sLabel);
+                DataTable table_ = database.getTableFromSql("select * from reasons where reason_id=" + newId);
                 if (table_.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning); 
@@ -517,13 +516,13 @@ namespace CyveTix
                 // updated in either mode.
                 if (common.GetChainMode() == 0)
                 {
-                    database.getTableFromSql("update reasons set reason_id=" + sLabel + ",reason_name= '"+common.DbFormatStr(sName)+"' where reason_id="+oldID);
+                    database.getTableFromSql("update reasons set reason_id=" + newId + ",reason_name= '"+common.DbFormatStr(sName)+"' where reason_id="+oldID);
                 }
             }
 
-            node.Name = sLabel;
+            node.Name = newId;
             node.Text = node.Name + "-" + sName;
-            textBox_id.Text = sLabel;
+            textBox_id.Text = newId;
             textBox_name.Text = sName;
 
             treeView1.SelectedNode = node;
