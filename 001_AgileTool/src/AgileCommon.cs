@@ -158,8 +158,7 @@ namespace AgileTool
             {
                 tStatus = 256;//繁忙
             }
-            PrinterInfo printerInfo = new PrinterInfo(name, ip,tStatus, isOffline);
-            return printerInfo;
+            return new PrinterInfo(name, ip,tStatus, isOffline);
         }
 
         /// <summary>
@@ -175,7 +174,7 @@ namespace AgileTool
     class Program
     {
         private static string ToolKey = "Central Cashier Tool";
-        private static string umuch = "System";
+        private static string TitleSuffix = "System";
         public static Form subForm = null;
 
         /// <summary>
@@ -188,15 +187,15 @@ namespace AgileTool
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                toolMain f1 = new toolMain();
+                toolMain mainForm = new toolMain();
 
                 // The window title reads "Central Cashier Tool[System]".
-                f1.Text = ToolKey + "[" + umuch + "]";
-                f1.FormBorderStyle = FormBorderStyle.None;
-                f1.StartPosition = FormStartPosition.CenterScreen;
+                mainForm.Text = ToolKey + "[" + TitleSuffix + "]";
+                mainForm.FormBorderStyle = FormBorderStyle.None;
+                mainForm.StartPosition = FormStartPosition.CenterScreen;
 
-                f1.Show();
-                Application.Run(f1);
+                mainForm.Show();
+                Application.Run(mainForm);
             }
             catch (Exception ex)
             {

@@ -40,7 +40,7 @@ namespace AgileTool
         /// Never returns null. On any failure, including a null connection, the error is swallowed
         /// and the empty "result" table is returned, so callers just see zero rows.
         /// </summary>
-        public static DataTable getTableFromSql(string str)
+        public static DataTable getTableFromSql(string sql)
         {
             DataSet resultSet = new DataSet();
             resultSet.Tables.Add("result");
@@ -48,7 +48,7 @@ namespace AgileTool
             try
             {
                 OdbcConnection conn = getConn();
-                OdbcDataAdapter adapter = new OdbcDataAdapter(str, conn);
+                OdbcDataAdapter adapter = new OdbcDataAdapter(sql, conn);
                 adapter.Fill(resultSet, "result");
             }
             catch (Exception er)
@@ -59,11 +59,11 @@ namespace AgileTool
         }
 
         /// <summary>
-        /// Reads only the first row's filed column and returns "" when there are no rows or the
+        /// Reads only the first row's field column and returns "" when there are no rows or the
         /// query fails. With type 3, "True" becomes "1" and anything else, including an empty
         /// field, becomes "0".
         /// </summary>
-        public static string getValueFromSql(string sql, string filed, int type)
+        public static string getValueFromSql(string sql, string field, int type)
         {
             string as_value = "";
 
@@ -78,7 +78,7 @@ namespace AgileTool
 
                 if (resultSet.Tables["result"].Rows.Count > 0)
                 {
-                    as_value = resultSet.Tables["result"].Rows[0][filed].ToString();
+                    as_value = resultSet.Tables["result"].Rows[0][field].ToString();
 
                     if (type == 3)
                     {
