@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Drawing;
 using System.IO;
@@ -28,15 +29,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// Waits for the check's thread to write its done note, and for the refresh it does after
-        /// it, so that the window is not closed under it. The thread paints the window itself, so
-        /// the test does not paint it at the same time (libgdiplus is not safe for that).
+        /// Pumps the UI thread, which takes the check thread's writes, until the done note shows.
         /// </summary>
         static void WaitForCheck(Form main)
         {
             Ui.WaitFor(() => Ui.Find<Label>(main, "label_note").Text == "Check done"
-                && Ui.Find<Button>(main, "button_pos").Enabled && Ui.Find<Button>(main, "button_printer").Enabled, pump: false);
-            Thread.Sleep(300);
+                && Ui.Find<Button>(main, "button_pos").Enabled && Ui.Find<Button>(main, "button_printer").Enabled);
         }
 
         static Button[] Tiles(Form main)
@@ -59,7 +57,11 @@ namespace Tests
             Ui.Run(() =>
             {
                 var main = Start();
+                var writers = new HashSet<int>();
+                Ui.Find<Label>(main, "label_note").TextChanged += delegate { writers.Add(Thread.CurrentThread.ManagedThreadId); };
                 ClickAndWait(main, "button_pos");
+                // The check thread's notes are written on the UI thread.
+                Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, writers);
                 Button[] tiles = Tiles(main);
                 Assert.Equal(5, tiles.Length);
                 Assert.Equal(new[] { Green, Red, Green, Red, Green }, tiles.Select(Shade).ToArray());
@@ -117,12 +119,17 @@ namespace Tests
             });
         }
 
+        /// <summary>A right click names the tile as the menu's source before the menu opens.</summary>
+        static void SetSource(ContextMenuStrip menu, Button tile)
+        {
+            typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(menu, new object[] { tile });
+        }
+
         static void UseMenu(Form main, string tileStart, string item)
         {
             Button tile = Tiles(main).Single(t => t.Text.StartsWith(tileStart));
             ContextMenuStrip menu = tile.ContextMenuStrip;
-            // A right click names the tile as the menu's source before the menu opens.
-            typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(menu, new object[] { tile });
+            SetSource(menu, tile);
             menu.Show(tile, new Point(5, 5));
             var visible = menu.Items.Cast<ToolStripItem>().Where(i => i.Visible).Select(i => i.Name).ToArray();
             Assert.Equal(new[] { item }, visible);
@@ -140,6 +147,16 @@ namespace Tests
             {
                 var main = Start();
                 ClickAndWait(main, "button_printer");
+
+                // While a check runs, the menu starts no second one under it.
+                Ui.Find<Button>(main, "button_printer").PerformClick();
+                Button busy = Tiles(main).Single(t => t.Text.StartsWith("Bar"));
+                SetSource(busy.ContextMenuStrip, busy);
+                busy.ContextMenuStrip.Show(busy, new Point(5, 5));
+                busy.ContextMenuStrip.Items["ToolStripMenuItem_resumePrint"].PerformClick();
+                busy.ContextMenuStrip.Close();
+                WaitForCheck(main);
+                Assert.Contains("Bar\tIP_127.0.0.2\t1158", File.ReadAllText("spooler.txt"));
 
                 UseMenu(main, "Bar", "ToolStripMenuItem_resumePrint");
                 Assert.Contains("Bar\tIP_127.0.0.2\t0\t0x0\t0", File.ReadAllText("spooler.txt"));

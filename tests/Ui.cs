@@ -63,13 +63,13 @@ namespace Tests
         }
 
         /// <summary>Pumps messages until the condition holds; fails after the timeout.</summary>
-        public static void WaitFor(Func<bool> condition, int seconds = 30, bool pump = true)
+        public static void WaitFor(Func<bool> condition, int seconds = 30)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
             while (!condition())
             {
                 Assert.True(DateTime.Now < end, "timed out waiting");
-                if (pump) Application.DoEvents();
+                Application.DoEvents();
                 Thread.Sleep(20);
             }
         }

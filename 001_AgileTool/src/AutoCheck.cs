@@ -30,9 +30,6 @@ namespace AgileTool
             InitializeComponent();
             checkPosDelegate = new BindDataGridDelegate(CheckPos);
             checkPrinterDelegate = new BindDataGridDelegate(CheckPrinter);
-            // This process-wide switch lets the CheckPos worker thread write to label_note and the
-            // tiles directly. With the check on, those writes throw when a debugger is attached.
-            Control.CheckForIllegalCrossThreadCalls = false;
             InitShow();
         }
 
@@ -74,8 +71,8 @@ namespace AgileTool
         {
             // Moves focus off the button before it is disabled.
             this.ActiveControl = label1;
-            // Both buttons stay disabled until CheckPos re-enables them, so they cannot start a
-            // second run while the worker is still iterating gBtnLst.
+            // Both buttons and the printer menu stay disabled until CheckPos re-enables them, so
+            // they cannot start a second run while the worker is still iterating gBtnLst.
             DisEnableWindow();
             gBtnLst.Clear();
             panel1.Controls.Clear();
@@ -138,6 +135,8 @@ namespace AgileTool
             }
             //检测线路
             Thread th = new Thread(CheckPos);
+            // The run ends with the window, which takes no more Invoke calls once closed.
+            th.IsBackground = true;
             th.Start();
         }
 
@@ -149,21 +148,40 @@ namespace AgileTool
             panel1.Invoke(checkPosDelegate);
         }
 
+        /// <summary>
+        /// Runs the worker's writes to the note, the tiles and the buttons on the UI thread. Once
+        /// the window is closed there is nothing left to write to, and the writes are dropped.
+        /// </summary>
+        private void InvokeShow(BindDataGridDelegate show)
+        {
+            try
+            {
+                Invoke(show);
+            }
+            catch (InvalidOperationException er)
+            {
+                er.GetBaseException();
+            }
+        }
+
         private void DisEnableWindow()
         {
             button_pos.Enabled = false;
             button_printer.Enabled = false;
+            contextMenuStrip1.Enabled = false;
         }
 
         private void EnableWindow()
         {
             button_pos.Enabled = true;
             button_printer.Enabled = true;
+            contextMenuStrip1.Enabled = true;
         }
 
         /// <summary>
         /// Runs on its own thread. The UI culture is set again because a new thread does not take
-        /// the culture set on the UI thread, and the resource strings below depend on it.
+        /// the culture set on the UI thread, and the resource strings below depend on it. The note,
+        /// the tiles and the buttons are written on the UI thread, through InvokeShow.
         /// </summary>
         private void CheckPos()
         {
@@ -179,13 +197,19 @@ namespace AgileTool
             {
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("");
             }
-            label_note.Text = Properties.Resources.ac_note_checking;
-            label_note.Refresh();
+            InvokeShow(delegate
+            {
+                label_note.Text = Properties.Resources.ac_note_checking;
+                label_note.Refresh();
+            });
             string note = Properties.Resources.ac_note_num + gBtnLst.Count + Properties.Resources.ac_note_num2;
             for (int i = 0; i < gBtnLst.Count; i++)
             {
-                label_note.Text = note + (i + 1) + Properties.Resources.ac_note_num3;
-                label_note.Refresh();
+                InvokeShow(delegate
+                {
+                    label_note.Text = note + (i + 1) + Properties.Resources.ac_note_num3;
+                    label_note.Refresh();
+                });
                 try
                 {
                     Ping p = new Ping();
@@ -200,23 +224,26 @@ namespace AgileTool
                     PingReply pr = p.Send(ip);
                     if (pr.Status == IPStatus.Success)
                     {
-                        gBtnLst[i].SetBkgimg(true);
+                        InvokeShow(delegate { gBtnLst[i].SetBkgimg(true); });
                     }
                     else
                     {
-                        gBtnLst[i].SetBkgimg(false);
+                        InvokeShow(delegate { gBtnLst[i].SetBkgimg(false); });
                     }
                 }
                 catch (Exception er)
                 {
-                    gBtnLst[i].SetBkgimg(false);
+                    InvokeShow(delegate { gBtnLst[i].SetBkgimg(false); });
                     er.GetBaseException();
                 }
             }
             // The buttons are re-enabled only after every tile has been pinged.
-            EnableWindow();
-            label_note.Text = Properties.Resources.ac_note_checkdone;
-            label_note.Refresh();
+            InvokeShow(delegate
+            {
+                EnableWindow();
+                label_note.Text = Properties.Resources.ac_note_checkdone;
+                label_note.Refresh();
+            });
         }
 
         private void button_printer_Click(object sender, EventArgs e)
@@ -308,6 +335,7 @@ namespace AgileTool
             Thread th = new Thread(CheckPos);
             // Pings the printer IPs using the same loop as for workstations. A printer tile with
             // no IP ends up red.
+            th.IsBackground = true;
             th.Start();
         }
 
