@@ -76,8 +76,7 @@ namespace CyveTix
                     url = String.Format("http://{0}/api/get_baidu_api?guid={1}", register_server_url, guid);
                 }
                 // The request is started before google_map_key and regex get their built-in
-                // defaults further down. If the callback finishes first, those defaults overwrite
-                // the server values.
+                // defaults further down, which fill only what the callback has not set first.
                 try {
                     HttpRequest.AsyncGetWithWebRequest(url, new AsyncCallback(GoogleMapAPICallback));
                 }catch(Exception e){
@@ -98,18 +97,18 @@ namespace CyveTix
                 label_google_url_hit.Text = LanguageResources.oog_label_baidu_url_hit;
                 button_mapsite.Text = LanguageResources.oog_label_map_baidu;
                 label_google_url.Text = LanguageResources.oog_label_baidu_location;
-                google_map_key = "YOUR_BAIDU_MAP_AK";
+                google_map_key = google_map_key ?? "YOUR_BAIDU_MAP_AK";
             }
             else{
                 label_google_url_hit.Text = LanguageResources.oom_label_google_url_hit;
                 button_mapsite.Text = LanguageResources.oog_label_map_google;
                 label_google_url.Text = LanguageResources.oom_label_google_url;
                 //google的静态图url的固定key
-                google_map_key = "YOUR_GOOGLE_MAPS_API_KEY";
+                google_map_key = google_map_key ?? "YOUR_GOOGLE_MAPS_API_KEY";
                 // Captures two coordinate pairs from a pasted Google Maps URL. Groups 1-2 are the
                 // "@lat,lng" view centre and groups 3-4 are the "!3d…!4d…" place pin. Only groups
                 // 3 and 4 are used, so a URL without a selected place fails to match.
-                regex = new Regex(@"^.*?@([\-0-9\.]*),([\-0-9\.]*).*?!3d([\-0-9\.]*)!4d([\-0-9\.]*)");        
+                regex = regex ?? new Regex(@"^.*?@([\-0-9\.]*),([\-0-9\.]*).*?!3d([\-0-9\.]*)!4d([\-0-9\.]*)");        
             }            
             if (!string.IsNullOrEmpty(longitude) && !string.IsNullOrEmpty(latitude)){
                 pictureBox1.WaitOnLoad = false;
