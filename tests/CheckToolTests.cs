@@ -119,17 +119,12 @@ namespace Tests
             });
         }
 
-        /// <summary>A right click names the tile as the menu's source before the menu opens.</summary>
-        static void SetSource(ContextMenuStrip menu, Button tile)
-        {
-            typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(menu, new object[] { tile });
-        }
-
         static void UseMenu(Form main, string tileStart, string item)
         {
             Button tile = Tiles(main).Single(t => t.Text.StartsWith(tileStart));
             ContextMenuStrip menu = tile.ContextMenuStrip;
-            SetSource(menu, tile);
+            // A right click names the tile as the menu's source before the menu opens.
+            typeof(ContextMenuStrip).GetMethod("SetSourceControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(menu, new object[] { tile });
             menu.Show(tile, new Point(5, 5));
             var visible = menu.Items.Cast<ToolStripItem>().Where(i => i.Visible).Select(i => i.Name).ToArray();
             Assert.Equal(new[] { item }, visible);
@@ -150,12 +145,7 @@ namespace Tests
 
                 // While a check runs, the menu starts no second one under it.
                 Ui.Find<Button>(main, "button_printer").PerformClick();
-                Button busy = Tiles(main).Single(t => t.Text.StartsWith("Bar"));
-                SetSource(busy.ContextMenuStrip, busy);
-                busy.ContextMenuStrip.Show(busy, new Point(5, 5));
-                busy.ContextMenuStrip.Items["ToolStripMenuItem_resumePrint"].PerformClick();
-                busy.ContextMenuStrip.Close();
-                WaitForCheck(main);
+                UseMenu(main, "Bar", "ToolStripMenuItem_resumePrint");
                 Assert.Contains("Bar\tIP_127.0.0.2\t1158", File.ReadAllText("spooler.txt"));
 
                 UseMenu(main, "Bar", "ToolStripMenuItem_resumePrint");
